@@ -1,0 +1,25 @@
+using System.Data.Objects.DataClasses;
+
+namespace NorriLin
+{
+    public static class EntityModelExtension
+    {
+        public static void Insertar(this EntityObject aObject)
+        {
+            ContextDAO.ContextDades.AddObject(aObject.GetType().Name, aObject);
+            ContextDAO.Registrar();
+
+        }
+        public static void Borrar(this EntityObject aObject)
+        {
+            ContextDAO.ContextDades.DeleteObject(aObject);
+            ContextDAO.Registrar();
+       }
+
+        public static void Refrescar(this EntityObject aObject)
+        {
+            ContextDAO.ContextDades.Refresh(System.Data.Objects.RefreshMode.StoreWins, aObject);
+            ContextDAO.Registrar();
+        }
+    }
+}

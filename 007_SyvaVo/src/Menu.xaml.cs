@@ -1,0 +1,11 @@
+using System.Windows.Controls;
+
+namespace SyvaVo
+{
+    public class Menu : UserControl
+    {
+        public Menu()
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Windows.Controls;
+
+namespace DalraTo.Views
+{
+    public partial class GestioIntro : UserControl
+    {
+
+        public GestioIntro()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Windows.Controls;
+
+namespace DalraTo.Views
+{
+    public partial class PaginaIntro : UserControl
+    {
+
+        public PaginaIntro()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,8 +1,8 @@
 using System;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Collections.Generic;
 using System.Web;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.EntityClient;
 using System.Configuration;
 
 namespace NorriLin

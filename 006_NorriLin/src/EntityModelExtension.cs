@@ -1,4 +1,4 @@
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace NorriLin
 {
@@ -18,7 +18,7 @@ namespace NorriLin
 
         public static void Refrescar(this EntityObject aObject)
         {
-            ContextDAO.ContextDades.Refresh(System.Data.Objects.RefreshMode.StoreWins, aObject);
+            ContextDAO.ContextDades.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, aObject);
             ContextDAO.Registrar();
         }
     }

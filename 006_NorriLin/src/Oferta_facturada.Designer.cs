@@ -10,9 +10,9 @@ namespace NorriLin
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dorremexModel", Name="Oferta_facturada")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dorremexModel", Name="Oferta_facturada")]
     [global::System.Serializable()]
-    public partial class Oferta_facturada : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Oferta_facturada : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         public Recurs RecursOfertat()
         {
@@ -133,7 +133,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String id_factura
         {
@@ -147,7 +147,7 @@ namespace NorriLin
                 {
                     this.Onid_facturaChanging(value);
                     this.ReportPropertyChanging("id_factura");
-                    _id_factura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _id_factura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("id_factura");
                     this.Onid_facturaChanged();
                 }
@@ -160,7 +160,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String id_oferta
         {
@@ -174,7 +174,7 @@ namespace NorriLin
                 {
                     this.Onid_ofertaChanging(value);
                     this.ReportPropertyChanging("id_oferta");
-                    _id_oferta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _id_oferta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("id_oferta");
                     this.Onid_ofertaChanged();
                 }
@@ -187,7 +187,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal import
         {
@@ -199,7 +199,7 @@ namespace NorriLin
             {
                 this.OnimportChanging(value);
                 this.ReportPropertyChanging("import");
-                _import = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _import = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("import");
                 this.OnimportChanged();
             }
@@ -211,7 +211,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 quantitat
         {
@@ -223,7 +223,7 @@ namespace NorriLin
             {
                 this.OnquantitatChanging(value);
                 this.ReportPropertyChanging("quantitat");
-                _quantitat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _quantitat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("quantitat");
                 this.OnquantitatChanged();
             }
@@ -235,7 +235,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal percentatge_IVA
         {
@@ -247,7 +247,7 @@ namespace NorriLin
             {
                 this.Onpercentatge_IVAChanging(value);
                 this.ReportPropertyChanging("percentatge_IVA");
-                _percentatge_IVA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _percentatge_IVA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("percentatge_IVA");
                 this.Onpercentatge_IVAChanged();
             }
@@ -259,7 +259,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime data_inici_servei
         {
@@ -271,7 +271,7 @@ namespace NorriLin
             {
                 this.Ondata_inici_serveiChanging(value);
                 this.ReportPropertyChanging("data_inici_servei");
-                _data_inici_servei = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _data_inici_servei = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("data_inici_servei");
                 this.Ondata_inici_serveiChanged();
             }
@@ -283,7 +283,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime data_fi_servei
         {
@@ -295,7 +295,7 @@ namespace NorriLin
             {
                 this.Ondata_fi_serveiChanging(value);
                 this.ReportPropertyChanging("data_fi_servei");
-                _data_fi_servei = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _data_fi_servei = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("data_fi_servei");
                 this.Ondata_fi_serveiChanged();
             }
@@ -307,7 +307,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String usuari_crea_factura
         {
@@ -319,7 +319,7 @@ namespace NorriLin
             {
                 this.Onusuari_crea_facturaChanging(value);
                 this.ReportPropertyChanging("usuari_crea_factura");
-                _usuari_crea_factura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _usuari_crea_factura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("usuari_crea_factura");
                 this.Onusuari_crea_facturaChanged();
             }
@@ -331,7 +331,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String usuari_mod_factura
         {
@@ -343,7 +343,7 @@ namespace NorriLin
             {
                 this.Onusuari_mod_facturaChanging(value);
                 this.ReportPropertyChanging("usuari_mod_factura");
-                _usuari_mod_factura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _usuari_mod_factura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("usuari_mod_factura");
                 this.Onusuari_mod_facturaChanged();
             }
@@ -355,7 +355,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime data_crea_factura
         {
@@ -367,7 +367,7 @@ namespace NorriLin
             {
                 this.Ondata_crea_facturaChanging(value);
                 this.ReportPropertyChanging("data_crea_factura");
-                _data_crea_factura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _data_crea_factura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("data_crea_factura");
                 this.Ondata_crea_facturaChanged();
             }
@@ -379,7 +379,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime data_mod_factura
         {
@@ -391,7 +391,7 @@ namespace NorriLin
             {
                 this.Ondata_mod_facturaChanging(value);
                 this.ReportPropertyChanging("data_mod_factura");
-                _data_mod_factura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _data_mod_factura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("data_mod_factura");
                 this.Ondata_mod_facturaChanged();
             }
@@ -409,18 +409,18 @@ namespace NorriLin
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Factura_Oferta_facturada_FK1", "Factura")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Factura_Oferta_facturada_FK1", "Factura")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Factura Factura
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Factura>("dorremexModel.Factura_Oferta_facturada_FK1", "Factura").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Factura>("dorremexModel.Factura_Oferta_facturada_FK1", "Factura").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Factura>("dorremexModel.Factura_Oferta_facturada_FK1", "Factura").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Factura>("dorremexModel.Factura_Oferta_facturada_FK1", "Factura").Value = value;
             }
         }
         /// <summary>
@@ -428,17 +428,17 @@ namespace NorriLin
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Factura> FacturaReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Factura> FacturaReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Factura>("dorremexModel.Factura_Oferta_facturada_FK1", "Factura");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Factura>("dorremexModel.Factura_Oferta_facturada_FK1", "Factura");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Factura>("dorremexModel.Factura_Oferta_facturada_FK1", "Factura", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Factura>("dorremexModel.Factura_Oferta_facturada_FK1", "Factura", value);
                 }
             }
         }
@@ -446,7 +446,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Oferta_Oferta_facturada_FK1", "Oferta")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Oferta_Oferta_facturada_FK1", "Oferta")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -454,11 +454,11 @@ namespace NorriLin
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Oferta>("dorremexModel.Oferta_Oferta_facturada_FK1", "Oferta").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Oferta>("dorremexModel.Oferta_Oferta_facturada_FK1", "Oferta").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Oferta>("dorremexModel.Oferta_Oferta_facturada_FK1", "Oferta").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Oferta>("dorremexModel.Oferta_Oferta_facturada_FK1", "Oferta").Value = value;
             }
         }
         /// <summary>
@@ -466,17 +466,17 @@ namespace NorriLin
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Oferta> OfertaReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Oferta> OfertaReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Oferta>("dorremexModel.Oferta_Oferta_facturada_FK1", "Oferta");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Oferta>("dorremexModel.Oferta_Oferta_facturada_FK1", "Oferta");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Oferta>("dorremexModel.Oferta_Oferta_facturada_FK1", "Oferta", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Oferta>("dorremexModel.Oferta_Oferta_facturada_FK1", "Oferta", value);
                 }
             }
         }
@@ -484,7 +484,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Usuari_Oferta_facturada_FK1", "Usuari")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Usuari_Oferta_facturada_FK1", "Usuari")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -492,11 +492,11 @@ namespace NorriLin
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Oferta_facturada_FK1", "Usuari").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Oferta_facturada_FK1", "Usuari").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Oferta_facturada_FK1", "Usuari").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Oferta_facturada_FK1", "Usuari").Value = value;
             }
         }
         /// <summary>
@@ -504,17 +504,17 @@ namespace NorriLin
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Usuari> UsuariReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Usuari> UsuariReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Oferta_facturada_FK1", "Usuari");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Oferta_facturada_FK1", "Usuari");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuari>("dorremexModel.Usuari_Oferta_facturada_FK1", "Usuari", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuari>("dorremexModel.Usuari_Oferta_facturada_FK1", "Usuari", value);
                 }
             }
         }
@@ -525,16 +525,16 @@ namespace NorriLin
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Usuari_Oferta_facturada_FK2", "Usuari")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Usuari_Oferta_facturada_FK2", "Usuari")]
         public Usuari Usuari1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Oferta_facturada_FK2", "Usuari").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Oferta_facturada_FK2", "Usuari").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Oferta_facturada_FK2", "Usuari").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Oferta_facturada_FK2", "Usuari").Value = value;
             }
         }
         /// <summary>
@@ -542,17 +542,17 @@ namespace NorriLin
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Usuari> Usuari1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Usuari> Usuari1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Oferta_facturada_FK2", "Usuari");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Oferta_facturada_FK2", "Usuari");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuari>("dorremexModel.Usuari_Oferta_facturada_FK2", "Usuari", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuari>("dorremexModel.Usuari_Oferta_facturada_FK2", "Usuari", value);
                 }
             }
         }

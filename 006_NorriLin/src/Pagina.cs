@@ -4,8 +4,8 @@ namespace NorriLin
     using System.Linq;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     

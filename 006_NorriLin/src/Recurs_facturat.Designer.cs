@@ -5,9 +5,9 @@ namespace NorriLin
 	/// No Metadata Documentation available.
 	/// </summary>
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dorremexModel", Name="Recurs_facturat")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dorremexModel", Name="Recurs_facturat")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-	public partial class Recurs_facturat : global::System.Data.Objects.DataClasses.EntityObject
+	public partial class Recurs_facturat : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 
@@ -49,7 +49,7 @@ namespace NorriLin
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String id_factura
 		{
@@ -63,7 +63,7 @@ namespace NorriLin
 				{
 					OnId_facturaChanging(value);
 					ReportPropertyChanging("id_factura");
-					_id_factura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_id_factura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("id_factura");
 					OnId_facturaChanged();
 				}
@@ -76,7 +76,7 @@ namespace NorriLin
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String id_recurs
 		{
@@ -90,7 +90,7 @@ namespace NorriLin
 				{
 					OnId_recursChanging(value);
 					ReportPropertyChanging("id_recurs");
-					_id_recurs = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_id_recurs = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("id_recurs");
 					OnId_recursChanged();
 				}
@@ -103,7 +103,7 @@ namespace NorriLin
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Decimal import
 		{
@@ -115,7 +115,7 @@ namespace NorriLin
 			{
 				OnImportChanging(value);
 				ReportPropertyChanging("import");
-				_import = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_import = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("import");
 				OnImportChanged();
 			}
@@ -127,7 +127,7 @@ namespace NorriLin
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 quantitat
 		{
@@ -139,7 +139,7 @@ namespace NorriLin
 			{
 				OnQuantitatChanging(value);
 				ReportPropertyChanging("quantitat");
-				_quantitat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_quantitat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("quantitat");
 				OnQuantitatChanged();
 			}
@@ -151,7 +151,7 @@ namespace NorriLin
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Decimal percentatge_IVA
 		{
@@ -163,7 +163,7 @@ namespace NorriLin
 			{
 				OnPercentatge_IVAChanging(value);
 				ReportPropertyChanging("percentatge_IVA");
-				_percentatge_IVA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_percentatge_IVA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("percentatge_IVA");
 				OnPercentatge_IVAChanged();
 			}
@@ -175,7 +175,7 @@ namespace NorriLin
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.DateTime data_inici_servei
 		{
@@ -187,7 +187,7 @@ namespace NorriLin
 			{
 				OnData_inici_serveiChanging(value);
 				ReportPropertyChanging("data_inici_servei");
-				_data_inici_servei = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_data_inici_servei = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("data_inici_servei");
 				OnData_inici_serveiChanged();
 			}
@@ -199,7 +199,7 @@ namespace NorriLin
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.DateTime data_fi_servei
 		{
@@ -211,7 +211,7 @@ namespace NorriLin
 			{
 				OnData_fi_serveiChanging(value);
 				ReportPropertyChanging("data_fi_servei");
-				_data_fi_servei = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_data_fi_servei = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("data_fi_servei");
 				OnData_fi_serveiChanged();
 			}
@@ -223,7 +223,7 @@ namespace NorriLin
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String usuari_crea_factura
 		{
@@ -235,7 +235,7 @@ namespace NorriLin
 			{
 				OnUsuari_crea_facturaChanging(value);
 				ReportPropertyChanging("usuari_crea_factura");
-				_usuari_crea_factura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_usuari_crea_factura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("usuari_crea_factura");
 				OnUsuari_crea_facturaChanged();
 			}
@@ -247,7 +247,7 @@ namespace NorriLin
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String usuari_mod_factura
 		{
@@ -259,7 +259,7 @@ namespace NorriLin
 			{
 				OnUsuari_mod_facturaChanging(value);
 				ReportPropertyChanging("usuari_mod_factura");
-				_usuari_mod_factura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_usuari_mod_factura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("usuari_mod_factura");
 				OnUsuari_mod_facturaChanged();
 			}
@@ -271,7 +271,7 @@ namespace NorriLin
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.DateTime data_crea_factura
 		{
@@ -283,7 +283,7 @@ namespace NorriLin
 			{
 				OnData_crea_facturaChanging(value);
 				ReportPropertyChanging("data_crea_factura");
-				_data_crea_factura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_data_crea_factura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("data_crea_factura");
 				OnData_crea_facturaChanged();
 			}
@@ -295,7 +295,7 @@ namespace NorriLin
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.DateTime data_mod_factura
 		{
@@ -307,7 +307,7 @@ namespace NorriLin
 			{
 				OnData_mod_facturaChanging(value);
 				ReportPropertyChanging("data_mod_factura");
-				_data_mod_factura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_data_mod_factura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("data_mod_factura");
 				OnData_mod_facturaChanged();
 			}
@@ -326,16 +326,16 @@ namespace NorriLin
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Factura_Recurs_facturat_FK1", "Factura")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Factura_Recurs_facturat_FK1", "Factura")]
 		public NorriLin.Factura Factura
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Factura>("dorremexModel.Factura_Recurs_facturat_FK1", "Factura").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Factura>("dorremexModel.Factura_Recurs_facturat_FK1", "Factura").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Factura>("dorremexModel.Factura_Recurs_facturat_FK1", "Factura").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Factura>("dorremexModel.Factura_Recurs_facturat_FK1", "Factura").Value = value;
 			}
 		}
 		/// <summary>
@@ -343,17 +343,17 @@ namespace NorriLin
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<NorriLin.Factura> FacturaReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<NorriLin.Factura> FacturaReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Factura>("dorremexModel.Factura_Recurs_facturat_FK1", "Factura");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Factura>("dorremexModel.Factura_Recurs_facturat_FK1", "Factura");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<NorriLin.Factura>("dorremexModel.Factura_Recurs_facturat_FK1", "Factura", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<NorriLin.Factura>("dorremexModel.Factura_Recurs_facturat_FK1", "Factura", value);
 				}
 			}
 		}
@@ -363,16 +363,16 @@ namespace NorriLin
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Recurs_Recurs_facturat_FK1", "Recurs")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Recurs_Recurs_facturat_FK1", "Recurs")]
 		public NorriLin.Recurs Recurs
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Recurs>("dorremexModel.Recurs_Recurs_facturat_FK1", "Recurs").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Recurs>("dorremexModel.Recurs_Recurs_facturat_FK1", "Recurs").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Recurs>("dorremexModel.Recurs_Recurs_facturat_FK1", "Recurs").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Recurs>("dorremexModel.Recurs_Recurs_facturat_FK1", "Recurs").Value = value;
 			}
 		}
 		/// <summary>
@@ -380,17 +380,17 @@ namespace NorriLin
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<NorriLin.Recurs> RecursReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<NorriLin.Recurs> RecursReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Recurs>("dorremexModel.Recurs_Recurs_facturat_FK1", "Recurs");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Recurs>("dorremexModel.Recurs_Recurs_facturat_FK1", "Recurs");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<NorriLin.Recurs>("dorremexModel.Recurs_Recurs_facturat_FK1", "Recurs", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<NorriLin.Recurs>("dorremexModel.Recurs_Recurs_facturat_FK1", "Recurs", value);
 				}
 			}
 		}
@@ -400,16 +400,16 @@ namespace NorriLin
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Usuari_Recurs_facturat_FK1", "Usuari")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Usuari_Recurs_facturat_FK1", "Usuari")]
 		public NorriLin.Usuari Usuari
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Usuari>("dorremexModel.Usuari_Recurs_facturat_FK1", "Usuari").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Usuari>("dorremexModel.Usuari_Recurs_facturat_FK1", "Usuari").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Usuari>("dorremexModel.Usuari_Recurs_facturat_FK1", "Usuari").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Usuari>("dorremexModel.Usuari_Recurs_facturat_FK1", "Usuari").Value = value;
 			}
 		}
 		/// <summary>
@@ -417,17 +417,17 @@ namespace NorriLin
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<NorriLin.Usuari> UsuariReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<NorriLin.Usuari> UsuariReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Usuari>("dorremexModel.Usuari_Recurs_facturat_FK1", "Usuari");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Usuari>("dorremexModel.Usuari_Recurs_facturat_FK1", "Usuari");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<NorriLin.Usuari>("dorremexModel.Usuari_Recurs_facturat_FK1", "Usuari", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<NorriLin.Usuari>("dorremexModel.Usuari_Recurs_facturat_FK1", "Usuari", value);
 				}
 			}
 		}
@@ -437,16 +437,16 @@ namespace NorriLin
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Usuari_Recurs_facturat_FK2", "Usuari")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Usuari_Recurs_facturat_FK2", "Usuari")]
 		public NorriLin.Usuari Usuari1
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Usuari>("dorremexModel.Usuari_Recurs_facturat_FK2", "Usuari").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Usuari>("dorremexModel.Usuari_Recurs_facturat_FK2", "Usuari").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Usuari>("dorremexModel.Usuari_Recurs_facturat_FK2", "Usuari").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Usuari>("dorremexModel.Usuari_Recurs_facturat_FK2", "Usuari").Value = value;
 			}
 		}
 		/// <summary>
@@ -454,17 +454,17 @@ namespace NorriLin
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<NorriLin.Usuari> Usuari1Reference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<NorriLin.Usuari> Usuari1Reference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Usuari>("dorremexModel.Usuari_Recurs_facturat_FK2", "Usuari");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<NorriLin.Usuari>("dorremexModel.Usuari_Recurs_facturat_FK2", "Usuari");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<NorriLin.Usuari>("dorremexModel.Usuari_Recurs_facturat_FK2", "Usuari", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<NorriLin.Usuari>("dorremexModel.Usuari_Recurs_facturat_FK2", "Usuari", value);
 				}
 			}
 		}

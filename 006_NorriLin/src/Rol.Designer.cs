@@ -7,8 +7,8 @@ namespace NorriLin
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dorremexModel", Name="Rol")]
-    public partial class Rol : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dorremexModel", Name="Rol")]
+    public partial class Rol : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -70,7 +70,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String nom_rol
         {
@@ -84,7 +84,7 @@ namespace NorriLin
                 {
                     Onnom_rolChanging(value);
                     ReportPropertyChanging("nom_rol");
-                    _nom_rol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _nom_rol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("nom_rol");
                     Onnom_rolChanged();
                 }
@@ -97,7 +97,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean acces_escriptori
         {
@@ -109,7 +109,7 @@ namespace NorriLin
             {
                 Onacces_escriptoriChanging(value);
                 ReportPropertyChanging("acces_escriptori");
-                _acces_escriptori = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _acces_escriptori = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("acces_escriptori");
                 Onacces_escriptoriChanged();
             }
@@ -121,7 +121,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean modifica_empresa
         {
@@ -133,7 +133,7 @@ namespace NorriLin
             {
                 Onmodifica_empresaChanging(value);
                 ReportPropertyChanging("modifica_empresa");
-                _modifica_empresa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _modifica_empresa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("modifica_empresa");
                 Onmodifica_empresaChanged();
             }
@@ -145,7 +145,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String usuari
         {
@@ -157,7 +157,7 @@ namespace NorriLin
             {
                 OnusuariChanging(value);
                 ReportPropertyChanging("usuari");
-                _usuari = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _usuari = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("usuari");
                 OnusuariChanged();
             }
@@ -169,7 +169,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String rol1
         {
@@ -181,7 +181,7 @@ namespace NorriLin
             {
                 Onrol1Changing(value);
                 ReportPropertyChanging("rol1");
-                _rol1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _rol1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("rol1");
                 Onrol1Changed();
             }
@@ -193,7 +193,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String reserva
         {
@@ -205,7 +205,7 @@ namespace NorriLin
             {
                 OnreservaChanging(value);
                 ReportPropertyChanging("reserva");
-                _reserva = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _reserva = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("reserva");
                 OnreservaChanged();
             }
@@ -217,7 +217,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String reserva_forana
         {
@@ -229,7 +229,7 @@ namespace NorriLin
             {
                 Onreserva_forànaChanging(value);
                 ReportPropertyChanging("reserva_forana");
-                _reserva_forana = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _reserva_forana = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("reserva_forana");
                 Onreserva_forànaChanged();
             }
@@ -241,7 +241,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String recurs
         {
@@ -253,7 +253,7 @@ namespace NorriLin
             {
                 OnrecursChanging(value);
                 ReportPropertyChanging("recurs");
-                _recurs = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _recurs = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("recurs");
                 OnrecursChanged();
             }
@@ -265,7 +265,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String seccio
         {
@@ -277,7 +277,7 @@ namespace NorriLin
             {
                 OnseccioChanging(value);
                 ReportPropertyChanging("seccio");
-                _seccio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _seccio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("seccio");
                 OnseccioChanged();
             }
@@ -289,7 +289,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String oferta
         {
@@ -301,7 +301,7 @@ namespace NorriLin
             {
                 OnofertaChanging(value);
                 ReportPropertyChanging("oferta");
-                _oferta = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _oferta = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("oferta");
                 OnofertaChanged();
             }
@@ -313,7 +313,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String factura
         {
@@ -325,7 +325,7 @@ namespace NorriLin
             {
                 OnfacturaChanging(value);
                 ReportPropertyChanging("factura");
-                _factura = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _factura = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("factura");
                 OnfacturaChanged();
             }
@@ -337,7 +337,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String factura_forana
         {
@@ -349,7 +349,7 @@ namespace NorriLin
             {
                 Onfactura_forànaChanging(value);
                 ReportPropertyChanging("factura_forana");
-                _factura_forana = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _factura_forana = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("factura_forana");
                 Onfactura_forànaChanged();
             }
@@ -361,7 +361,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String cobrament
         {
@@ -373,7 +373,7 @@ namespace NorriLin
             {
                 OncobramentChanging(value);
                 ReportPropertyChanging("cobrament");
-                _cobrament = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _cobrament = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("cobrament");
                 OncobramentChanged();
             }
@@ -385,7 +385,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String tipus_IVA
         {
@@ -397,7 +397,7 @@ namespace NorriLin
             {
                 Ontipus_IVAChanging(value);
                 ReportPropertyChanging("tipus_IVA");
-                _tipus_IVA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _tipus_IVA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("tipus_IVA");
                 Ontipus_IVAChanged();
             }
@@ -409,7 +409,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String pagina
         {
@@ -421,7 +421,7 @@ namespace NorriLin
             {
                 OnpaginaChanging(value);
                 ReportPropertyChanging("pagina");
-                _pagina = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _pagina = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("pagina");
                 OnpaginaChanged();
             }
@@ -433,7 +433,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String continent
         {
@@ -445,7 +445,7 @@ namespace NorriLin
             {
                 OncontinentChanging(value);
                 ReportPropertyChanging("continent");
-                _continent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _continent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("continent");
                 OncontinentChanged();
             }
@@ -457,7 +457,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String contingut
         {
@@ -469,7 +469,7 @@ namespace NorriLin
             {
                 OncontingutChanging(value);
                 ReportPropertyChanging("contingut");
-                _contingut = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _contingut = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("contingut");
                 OncontingutChanged();
             }
@@ -481,7 +481,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean actiu_rol
         {
@@ -493,7 +493,7 @@ namespace NorriLin
             {
                 Onactiu_rolChanging(value);
                 ReportPropertyChanging("actiu_rol");
-                _actiu_rol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _actiu_rol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("actiu_rol");
                 Onactiu_rolChanged();
             }
@@ -505,7 +505,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String usuari_crea_rol
         {
@@ -517,7 +517,7 @@ namespace NorriLin
             {
                 Onusuari_crea_rolChanging(value);
                 ReportPropertyChanging("usuari_crea_rol");
-                _usuari_crea_rol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _usuari_crea_rol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("usuari_crea_rol");
                 Onusuari_crea_rolChanged();
             }
@@ -529,7 +529,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String usuari_mod_rol
         {
@@ -541,7 +541,7 @@ namespace NorriLin
             {
                 Onusuari_mod_rolChanging(value);
                 ReportPropertyChanging("usuari_mod_rol");
-                _usuari_mod_rol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _usuari_mod_rol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("usuari_mod_rol");
                 Onusuari_mod_rolChanged();
             }
@@ -553,7 +553,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime data_crea_rol
         {
@@ -565,7 +565,7 @@ namespace NorriLin
             {
                 Ondata_crea_rolChanging(value);
                 ReportPropertyChanging("data_crea_rol");
-                _data_crea_rol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _data_crea_rol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("data_crea_rol");
                 Ondata_crea_rolChanged();
             }
@@ -577,7 +577,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime data_mod_rol
         {
@@ -589,7 +589,7 @@ namespace NorriLin
             {
                 Ondata_mod_rolChanging(value);
                 ReportPropertyChanging("data_mod_rol");
-                _data_mod_rol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _data_mod_rol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("data_mod_rol");
                 Ondata_mod_rolChanged();
             }
@@ -607,18 +607,18 @@ namespace NorriLin
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Rol_Usuari_FK1", "Usuari")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Usuari> Usuari1
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Rol_Usuari_FK1", "Usuari")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Usuari> Usuari1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Usuari>("dorremexModel.Rol_Usuari_FK1", "Usuari");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Usuari>("dorremexModel.Rol_Usuari_FK1", "Usuari");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Usuari>("dorremexModel.Rol_Usuari_FK1", "Usuari", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Usuari>("dorremexModel.Rol_Usuari_FK1", "Usuari", value);
                 }
             }
         }
@@ -629,16 +629,16 @@ namespace NorriLin
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Usuari_Rol_FK1", "Usuari")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Usuari_Rol_FK1", "Usuari")]
         public Usuari Usuari2
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Rol_FK1", "Usuari").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Rol_FK1", "Usuari").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Rol_FK1", "Usuari").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Rol_FK1", "Usuari").Value = value;
             }
         }
         /// <summary>
@@ -646,17 +646,17 @@ namespace NorriLin
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Usuari> Usuari2Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Usuari> Usuari2Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Rol_FK1", "Usuari");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Rol_FK1", "Usuari");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuari>("dorremexModel.Usuari_Rol_FK1", "Usuari", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuari>("dorremexModel.Usuari_Rol_FK1", "Usuari", value);
                 }
             }
         }
@@ -667,16 +667,16 @@ namespace NorriLin
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Usuari_Rol_FK2", "Usuari")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Usuari_Rol_FK2", "Usuari")]
         public Usuari Usuari3
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Rol_FK2", "Usuari").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Rol_FK2", "Usuari").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Rol_FK2", "Usuari").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Rol_FK2", "Usuari").Value = value;
             }
         }
         /// <summary>
@@ -684,17 +684,17 @@ namespace NorriLin
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Usuari> Usuari3Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Usuari> Usuari3Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Rol_FK2", "Usuari");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_Rol_FK2", "Usuari");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuari>("dorremexModel.Usuari_Rol_FK2", "Usuari", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuari>("dorremexModel.Usuari_Rol_FK2", "Usuari", value);
                 }
             }
         }

@@ -11,10 +11,10 @@ namespace NorriLin
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dorremexModel", Name="TipusIVA")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dorremexModel", Name="TipusIVA")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class TipusIVA : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class TipusIVA : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -46,7 +46,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String nom_IVA
         {
@@ -60,7 +60,7 @@ namespace NorriLin
                 {
                     Onnom_IVAChanging(value);
                     ReportPropertyChanging("nom_IVA");
-                    _nom_IVA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _nom_IVA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("nom_IVA");
                     Onnom_IVAChanged();
                 }
@@ -79,7 +79,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal percentatge
         {
@@ -91,7 +91,7 @@ namespace NorriLin
             {
                 OnpercentatgeChanging(value);
                 ReportPropertyChanging("percentatge");
-                _percentatge = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _percentatge = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("percentatge");
                 OnpercentatgeChanged();
             }
@@ -109,7 +109,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String observacions
         {
@@ -121,7 +121,7 @@ namespace NorriLin
             {
                 OnobservacionsChanging(value);
                 ReportPropertyChanging("observacions");
-                _observacions = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _observacions = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("observacions");
                 OnobservacionsChanged();
             }
@@ -139,7 +139,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean actiu_IVA
         {
@@ -151,7 +151,7 @@ namespace NorriLin
             {
                 Onactiu_IVAChanging(value);
                 ReportPropertyChanging("actiu_IVA");
-                _actiu_IVA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _actiu_IVA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("actiu_IVA");
                 Onactiu_IVAChanged();
             }
@@ -169,7 +169,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String usuari_crea_IVA
         {
@@ -181,7 +181,7 @@ namespace NorriLin
             {
                 Onusuari_crea_IVAChanging(value);
                 ReportPropertyChanging("usuari_crea_IVA");
-                _usuari_crea_IVA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _usuari_crea_IVA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("usuari_crea_IVA");
                 Onusuari_crea_IVAChanged();
             }
@@ -199,7 +199,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String usuari_mod_IVA
         {
@@ -211,7 +211,7 @@ namespace NorriLin
             {
                 Onusuari_mod_IVAChanging(value);
                 ReportPropertyChanging("usuari_mod_IVA");
-                _usuari_mod_IVA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _usuari_mod_IVA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("usuari_mod_IVA");
                 Onusuari_mod_IVAChanged();
             }
@@ -229,7 +229,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime data_crea_IVA
         {
@@ -241,7 +241,7 @@ namespace NorriLin
             {
                 Ondata_crea_IVAChanging(value);
                 ReportPropertyChanging("data_crea_IVA");
-                _data_crea_IVA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _data_crea_IVA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("data_crea_IVA");
                 Ondata_crea_IVAChanged();
             }
@@ -259,7 +259,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime data_mod_IVA
         {
@@ -271,7 +271,7 @@ namespace NorriLin
             {
                 Ondata_mod_IVAChanging(value);
                 ReportPropertyChanging("data_mod_IVA");
-                _data_mod_IVA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _data_mod_IVA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("data_mod_IVA");
                 Ondata_mod_IVAChanged();
             }
@@ -293,20 +293,20 @@ namespace NorriLin
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "TipusIVA_Recurs_FK1", "Recurs")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "TipusIVA_Recurs_FK1", "Recurs")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Recurs> Recurs
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Recurs> Recurs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Recurs>("dorremexModel.TipusIVA_Recurs_FK1", "Recurs");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Recurs>("dorremexModel.TipusIVA_Recurs_FK1", "Recurs");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Recurs>("dorremexModel.TipusIVA_Recurs_FK1", "Recurs", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Recurs>("dorremexModel.TipusIVA_Recurs_FK1", "Recurs", value);
                 }
             }
         }
@@ -315,18 +315,18 @@ namespace NorriLin
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Usuari_TipusIVA_FK1", "Usuari")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Usuari_TipusIVA_FK1", "Usuari")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public Usuari Usuari
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_TipusIVA_FK1", "Usuari").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_TipusIVA_FK1", "Usuari").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_TipusIVA_FK1", "Usuari").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_TipusIVA_FK1", "Usuari").Value = value;
             }
         }
         /// <summary>
@@ -334,17 +334,17 @@ namespace NorriLin
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Usuari> UsuariReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Usuari> UsuariReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_TipusIVA_FK1", "Usuari");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_TipusIVA_FK1", "Usuari");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuari>("dorremexModel.Usuari_TipusIVA_FK1", "Usuari", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuari>("dorremexModel.Usuari_TipusIVA_FK1", "Usuari", value);
                 }
             }
         }
@@ -353,18 +353,18 @@ namespace NorriLin
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Usuari_TipusIVA_FK2", "Usuari")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dorremexModel", "Usuari_TipusIVA_FK2", "Usuari")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public Usuari Usuari1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_TipusIVA_FK2", "Usuari").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_TipusIVA_FK2", "Usuari").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_TipusIVA_FK2", "Usuari").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_TipusIVA_FK2", "Usuari").Value = value;
             }
         }
         /// <summary>
@@ -372,17 +372,17 @@ namespace NorriLin
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Usuari> Usuari1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Usuari> Usuari1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_TipusIVA_FK2", "Usuari");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuari>("dorremexModel.Usuari_TipusIVA_FK2", "Usuari");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuari>("dorremexModel.Usuari_TipusIVA_FK2", "Usuari", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuari>("dorremexModel.Usuari_TipusIVA_FK2", "Usuari", value);
                 }
             }
         }
@@ -402,7 +402,7 @@ namespace NorriLin
     	
         public static List<TipusIVA> GetInstancies()
         {
-            ContextDAO oContext = ContextDAO.ContextDades;
+            dorremexEntities oContext = ContextDAO.ContextDades;
             var llista = from TipusIVA oTipusIVA in oContext.TipusIVA
                          select oTipusIVA;
             return llista.ToList<TipusIVA>();
@@ -411,19 +411,19 @@ namespace NorriLin
         public static TipusIVA GetInstancia(String id)
         {
             TipusIVA oTipusIVA = null;
-            ContextDAO oContext = ContextDAO.ContextDades;
+            dorremexEntities oContext = ContextDAO.ContextDades;
             oTipusIVA  = oContext.TipusIVA.Where(item => item.nom_IVA == id).FirstOrDefault();
             return oTipusIVA;
         }
         public static List<String> GetIdInstanciesActives()
         {
-            ContextDAO oContext = ContextDAO.ContextDades;
+            dorremexEntities oContext = ContextDAO.ContextDades;
             List<String > oTipumec = (from TipusIVA item in oContext.TipusIVA where item.actiu_IVA == true select item.nom_IVA).ToList<String>();
             return oTipumec;
         }
         public static List<TipusIVA> GetInstanciesActives()
         {
-            ContextDAO oContext = ContextDAO.ContextDades;
+            dorremexEntities oContext = ContextDAO.ContextDades;
             List<TipusIVA > oTipumec = (from TipusIVA item in oContext.TipusIVA where item.actiu_IVA == true select item).ToList<TipusIVA>();
             return oTipumec;
         }

@@ -5,7 +5,7 @@ namespace NorriLin
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public class dorremexEntities : global::System.Data.Objects.ObjectContext
+    public class dorremexEntities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
         #region Constructors
     
@@ -28,7 +28,7 @@ namespace NorriLin
         /// <summary>
         /// Initialize a new dorremexEntities object.
         /// </summary>
-        public dorremexEntities(global::System.Data.EntityClient.EntityConnection connection) : base(connection, "dorremexEntities")
+        public dorremexEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : base(connection, "dorremexEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
@@ -40,7 +40,7 @@ namespace NorriLin
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Cobrament> Cobrament
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Cobrament> Cobrament
         {
             get
             {
@@ -51,12 +51,12 @@ namespace NorriLin
                 return _Cobrament;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Cobrament> _Cobrament;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Cobrament> _Cobrament;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Continent> Continent
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Continent> Continent
         {
             get
             {
@@ -67,12 +67,12 @@ namespace NorriLin
                 return _Continent;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Continent> _Continent;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Continent> _Continent;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Contingut> Contingut
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Contingut> Contingut
         {
             get
             {
@@ -83,12 +83,12 @@ namespace NorriLin
                 return _Contingut;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Contingut> _Contingut;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Contingut> _Contingut;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Empresa> Empresa
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Empresa> Empresa
         {
             get
             {
@@ -99,12 +99,12 @@ namespace NorriLin
                 return _Empresa;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Empresa> _Empresa;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Empresa> _Empresa;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Factura> Factura
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Factura> Factura
         {
             get
             {
@@ -115,12 +115,12 @@ namespace NorriLin
                 return _Factura;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Factura> _Factura;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Factura> _Factura;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Oferta> Oferta
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Oferta> Oferta
         {
             get
             {
@@ -131,12 +131,12 @@ namespace NorriLin
                 return _Oferta;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Oferta> _Oferta;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Oferta> _Oferta;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Oferta_facturada> Oferta_facturada
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Oferta_facturada> Oferta_facturada
         {
             get
             {
@@ -147,12 +147,12 @@ namespace NorriLin
                 return _Oferta_facturada;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Oferta_facturada> _Oferta_facturada;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Oferta_facturada> _Oferta_facturada;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Pagina> Pagina
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Pagina> Pagina
         {
             get
             {
@@ -163,12 +163,12 @@ namespace NorriLin
                 return _Pagina;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Pagina> _Pagina;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Pagina> _Pagina;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Recurs> Recurs
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Recurs> Recurs
         {
             get
             {
@@ -179,12 +179,12 @@ namespace NorriLin
                 return _Recurs;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Recurs> _Recurs;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Recurs> _Recurs;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Recurs_facturat> Recurs_facturat
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Recurs_facturat> Recurs_facturat
         {
             get
             {
@@ -195,12 +195,12 @@ namespace NorriLin
                 return _Recurs_facturat;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Recurs_facturat> _Recurs_facturat;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Recurs_facturat> _Recurs_facturat;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Rol> Rol
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Rol> Rol
         {
             get
             {
@@ -211,12 +211,12 @@ namespace NorriLin
                 return _Rol;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Rol> _Rol;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Rol> _Rol;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Seccio> Seccio
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Seccio> Seccio
         {
             get
             {
@@ -227,12 +227,12 @@ namespace NorriLin
                 return _Seccio;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Seccio> _Seccio;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Seccio> _Seccio;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<TipusIVA> TipusIVA
+        public global::System.Data.Entity.Core.Objects.ObjectSet<TipusIVA> TipusIVA
         {
             get
             {
@@ -243,12 +243,12 @@ namespace NorriLin
                 return _TipusIVA;
             }
         }
-        private global::System.Data.Objects.ObjectSet<TipusIVA> _TipusIVA;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<TipusIVA> _TipusIVA;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Usuari> Usuari
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Usuari> Usuari
         {
             get
             {
@@ -259,7 +259,7 @@ namespace NorriLin
                 return _Usuari;
             }
         }
-        private global::System.Data.Objects.ObjectSet<Usuari> _Usuari;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Usuari> _Usuari;
 
         #endregion
         #region AddTo Methods

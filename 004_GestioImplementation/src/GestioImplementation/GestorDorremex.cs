@@ -6,7 +6,7 @@ using GestioService;
 using System.Data.Services;
 using NorriLin;
 using GestioImplementation;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace GestioImplementation
 {

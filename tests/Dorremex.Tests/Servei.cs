@@ -37,6 +37,8 @@ namespace Dorremex.Tests
     {
         public const string Admin = "u00000001";
         public const string AdminPwd = "7b3115cf4323beaf2704d9f0974c6dbb"; // MD5 de "dorremex"
+        public const string Web = "u00000002";
+        public const string WebPwd = "2567a5ec9705eb7ac2c984033e06189d"; // MD5 de "web"
 
         private static readonly ChannelFactory<IGestorDorremex> factory = new ChannelFactory<IGestorDorremex>("Proves");
 

@@ -308,6 +308,7 @@ namespace GestioImplementation
             if (Rol.GetInstancia(Usuari.GetInstancia(usuari_crea_seccio).nom_rol).seccio[0].Equals('1'))
             {
                 seccio = Seccio.CreateSeccio(id_seccio, usuari_crea_seccio);
+                seccio.descripcio_seccio = descripcio;
                 seccio.Insertar();
             }
             else
@@ -423,6 +424,7 @@ namespace GestioImplementation
             {
                 u.nom_usuari = nom;
                 u.NIF_usuari = nif;
+                u.nom_fiscal_usuari = nomFiscal;
                 u.telefon1 = tel1;
                 u.telefon2 = tel2;
                 u.movil = movil;
@@ -1212,7 +1214,7 @@ namespace GestioImplementation
             }
             if (usuari_mod_factura.Equals(f.usuari_factura))
             {
-                if (!Rol.GetInstancia(Usuari.GetInstancia(usuari_mod_factura).nom_rol).factura[2].Equals('1'))
+                if (!Rol.GetInstancia(Usuari.GetInstancia(usuari_mod_factura).nom_rol).factura[1].Equals('1'))
                 {
                     ErrorDataContract error = new ErrorDataContract();
                     error.Detail = "L'usuari no té els drets suficients per modifica la oferta facturada";
@@ -1221,7 +1223,7 @@ namespace GestioImplementation
             }
             else
             {
-                if (!Rol.GetInstancia(Usuari.GetInstancia(usuari_mod_factura).nom_rol).factura_forana[2].Equals('1'))
+                if (!Rol.GetInstancia(Usuari.GetInstancia(usuari_mod_factura).nom_rol).factura_forana[1].Equals('1'))
                 {
                     ErrorDataContract error = new ErrorDataContract();
                     error.Detail = "L'usuari no té els drets suficients per modificar la oferta facturada";
@@ -1267,7 +1269,7 @@ namespace GestioImplementation
             }
             if (usuari_crea_factura.Equals(f.usuari_factura))
             {
-                if (!Rol.GetInstancia(Usuari.GetInstancia(usuari_crea_factura).nom_rol).factura[2].Equals('1'))
+                if (!Rol.GetInstancia(Usuari.GetInstancia(usuari_crea_factura).nom_rol).factura[0].Equals('1'))
                 {
                     ErrorDataContract error = new ErrorDataContract();
                     error.Detail = "L'usuari no té els drets suficients per crear la oferta facturada";
@@ -1276,7 +1278,7 @@ namespace GestioImplementation
             }
             else
             {
-                if (!Rol.GetInstancia(Usuari.GetInstancia(usuari_crea_factura).nom_rol).factura_forana[2].Equals('1'))
+                if (!Rol.GetInstancia(Usuari.GetInstancia(usuari_crea_factura).nom_rol).factura_forana[0].Equals('1'))
                 {
                     ErrorDataContract error = new ErrorDataContract();
                     error.Detail = "L'usuari no té els drets suficients per crear la oferta facturada";
@@ -1377,7 +1379,7 @@ namespace GestioImplementation
             }
             if (usuari_mod_factura.Equals(f.usuari_factura))
             {
-                if (!Rol.GetInstancia(Usuari.GetInstancia(usuari_mod_factura).nom_rol).factura[2].Equals('1'))
+                if (!Rol.GetInstancia(Usuari.GetInstancia(usuari_mod_factura).nom_rol).factura[1].Equals('1'))
                 {
                     ErrorDataContract error = new ErrorDataContract();
                     error.Detail = "L'usuari no té els drets suficients per modificar el recurs facturat";
@@ -1386,7 +1388,7 @@ namespace GestioImplementation
             }
             else
             {
-                if (!Rol.GetInstancia(Usuari.GetInstancia(usuari_mod_factura).nom_rol).factura_forana[2].Equals('1'))
+                if (!Rol.GetInstancia(Usuari.GetInstancia(usuari_mod_factura).nom_rol).factura_forana[1].Equals('1'))
                 {
                     ErrorDataContract error = new ErrorDataContract();
                     error.Detail = "L'usuari no té els drets suficients per modificar el recurs facturat";
@@ -1423,7 +1425,7 @@ namespace GestioImplementation
             }
             if (usuari_crea_factura.Equals(f.usuari_factura))
             {
-                if (!Rol.GetInstancia(Usuari.GetInstancia(usuari_crea_factura).nom_rol).factura[2].Equals('1'))
+                if (!Rol.GetInstancia(Usuari.GetInstancia(usuari_crea_factura).nom_rol).factura[0].Equals('1'))
                 {
                     ErrorDataContract error = new ErrorDataContract();
                     error.Detail = "L'usuari no té els drets suficients per crear el recurs facturat";
@@ -1432,7 +1434,7 @@ namespace GestioImplementation
             }
             else
             {
-                if (!Rol.GetInstancia(Usuari.GetInstancia(usuari_crea_factura).nom_rol).factura_forana[2].Equals('1'))
+                if (!Rol.GetInstancia(Usuari.GetInstancia(usuari_crea_factura).nom_rol).factura_forana[0].Equals('1'))
                 {
                     ErrorDataContract error = new ErrorDataContract();
                     error.Detail = "L'usuari no té els drets suficients per crear el recurs facturat";

@@ -13,7 +13,7 @@ if ! mysqladmin ping --silent 2>/dev/null; then
 fi
 if [ "$1" = "--reset" ]; then mysql -e "DROP DATABASE IF EXISTS dorremex"; fi
 if ! mysql -e "USE dorremex" 2>/dev/null; then
-    mysql -e "CREATE DATABASE dorremex CHARACTER SET utf8 COLLATE utf8_general_ci"
+    mysql -e "CREATE DATABASE dorremex CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci"
     mysql -e "CREATE USER IF NOT EXISTS 'dorremex'@'localhost' IDENTIFIED BY 'dorremex'; GRANT ALL ON dorremex.* TO 'dorremex'@'localhost'; FLUSH PRIVILEGES"
     mysql dorremex < schema.sql
     mysql dorremex < seed.sql

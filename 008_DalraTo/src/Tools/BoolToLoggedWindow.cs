@@ -29,9 +29,9 @@ namespace DalraTo.Tools
             // breaks the binding here.
             bool valor = (bool)value;
             if (valor)
-                return new Uri("/Views/ChildWindows/FrameIdentificat.xaml");
+                return new Uri("/Views/FrameIdentificat.xaml", UriKind.Relative);
             else
-                return new Uri("/Views/ChildWindows/FrameIdentificador.xaml");
+                return new Uri("/Views/FrameIdentificador.xaml", UriKind.Relative);
         }
 
         /// <summary>

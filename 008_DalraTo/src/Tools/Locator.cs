@@ -39,7 +39,6 @@ namespace DalraTo.Tools
             // Unity fills any dependencies these view models' constructors ask for from this
             // container. A view model that takes IEventAggregator therefore receives the single
             // shared aggregator registered next.
-            this.Container.RegisterType<GestionarFacturesViewModel>(new ContainerControlledLifetimeManager());
 
             //Missatgeria.
             this.Container.RegisterType<IEventAggregator, EventAggregator>(new ContainerControlledLifetimeManager());
@@ -68,17 +67,6 @@ namespace DalraTo.Tools
             get
             {
                 return this.Container.Resolve<GestionarEmpresaViewModel>();
-            }
-        }
-
-        /// <summary>
-        /// Propietat que retorna una instancia de tipus GestionarFacturesViewModel.
-        /// </summary>
-        public GestionarFacturesViewModel GestionarFacturesViewModel
-        {
-            get
-            {
-                return this.Container.Resolve<GestionarFacturesViewModel>();
             }
         }
 

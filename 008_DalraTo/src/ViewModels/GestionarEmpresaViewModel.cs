@@ -5,9 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using Microsoft.Practices.Prism.Events;
-using DalraTo.Core.Commands;
 using DalraTo.GestorDorremex;
-using DalraTo.Core.Composite.Events;
 using DalraTo.Model;
 using DalraTo.Views;
 
@@ -29,7 +27,11 @@ namespace DalraTo.ViewModels
                 {
                     client.GetEmpresaCompleted += (sender, e) =>
                     {
-                        
+                        if (e.Error != null)
+                        {
+                            MessageBox.Show(Strings.Actualizacio_fallida + e.Error.Message);
+                            return;
+                        }
                         EmpresaAModificar = Model.Empresa.CreateEmpresa(e.Result.NIF, e.Result.nom_fiscal, e.Result.nom_comercial, e.Result.telefon1, e.Result.telefon2, e.Result.telefon3, e.Result.fax, e.Result.correu_electronic, e.Result.direccio_web, e.Result.direccio_empresa, e.Result.codpos_empresa, e.Result.poblacio, e.Result.provincia, e.Result.nom_gerent_empresa, e.Result.comentaris, e.Result.altra_info, e.Result.dades_mercantils, e.Result.estat);
 
                     };

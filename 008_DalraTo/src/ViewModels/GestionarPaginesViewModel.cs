@@ -11,6 +11,9 @@ using System.ServiceModel;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.Events;
 using System.Windows.Controls.Primitives;
+using Pagina = DalraTo.Model.Pagina;
+using Contingut = DalraTo.Model.Contingut;
+using Continent = DalraTo.Model.Continent;
 
 namespace DalraTo.ViewModels
 {
@@ -94,6 +97,7 @@ namespace DalraTo.ViewModels
         private String xamlViewData = "";
         private GestorDorremexClient client;
         private static int maxreintents = Int32.Parse(Configure.Max_async_retries);
+        private int reintents = 0;
         #endregion
         public GestionarPaginesViewModel(IEventAggregator messageBus)
         {
@@ -111,99 +115,87 @@ namespace DalraTo.ViewModels
             continents = new ObservableCollection<Continent>();
             continguts = new ObservableCollection<Contingut>();
             InitInstancies();
+
+            //Els commands es tornen a consultar quan l'usuari entra o surt
+            messageBus.GetEvent<CompositePresentationEvent<Model.Rol>>().Subscribe(RefrescaCommands);
+        }
+
+        public void RefrescaCommands(Model.Rol rol)
+        {
+            ((DelegateCommand<Contingut>)ModifyContingutCommand).RaiseCanExecuteChanged();
+            ((DelegateCommand<Contingut>)DeleteContingutCommand).RaiseCanExecuteChanged();
+            ((DelegateCommand<Pagina>)CreateContingutCommand).RaiseCanExecuteChanged();
+            ((DelegateCommand<Pagina>)ModifyPaginaCommand).RaiseCanExecuteChanged();
+            ((DelegateCommand<Pagina>)DeletePaginaCommand).RaiseCanExecuteChanged();
+            ((DelegateCommand)CreatePaginaCommand).RaiseCanExecuteChanged();
         }
 
         private void InitInstancies()
         {
             messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(true);
-            int reintents = 0;
+            Carrega(llegeix_pagines);
+        }
+
+        //Inicia una lectura; si falla es torna a provar fins a maxreintents intents
+        private void Carrega(Action llegeix)
+        {
             try
             {
                 reintents++;
-                llegeix_pagines();
-            }
-            catch (FaultException fe)
-            {
-                if (reintents < maxreintents)
-                {
-                    client.Abort();
-                    llegeix_pagines();
-                }
-                else
-                {
-                    MessageBox.Show(Strings.Error_de_cerca + fe.Message, Strings.Error + reintents.ToString(), MessageBoxButton.OK);
-                    messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
-                }
+                llegeix();
             }
             catch (Exception ex)
             {
-                if (reintents < maxreintents)
-                {
-                    client.Abort();
-                    llegeix_pagines();
-                }
-                else
-                {
-                    MessageBox.Show(Strings.Error_desconegut + ex.Message, Strings.Error + reintents.ToString(), MessageBoxButton.OK);
-                    messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
-                }
+                Reintenta(llegeix, ex);
+            }
+        }
+
+        private void Reintenta(Action llegeix, Exception ex)
+        {
+            if (reintents < maxreintents)
+            {
+                client.Abort();
+                Carrega(llegeix);
+            }
+            else
+            {
+                MessageBox.Show((ex is FaultException ? Strings.Error_de_cerca : Strings.Error_desconegut) + ex.Message, Strings.Error + reintents.ToString(), MessageBoxButton.OK);
+                messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
             }
         }
 
         private void llegeix_pagines()
         {
             client = InitClient();
-            int reintents = 0;
             client.GetPaginesCompleted += delegate(object sender, GetPaginesCompletedEventArgs e)
                 {
-                    
+                    if (e.Error != null)
+                    {
+                        Reintenta(llegeix_pagines, e.Error);
+                        return;
+                    }
                     foreach (DalraTo.GestorDorremex.Pagina pag in e.Result)
                     {
                         Pagines.Add(Pagina.CreatePagina(pag.id_pagina, pag.nom_pagina, pag.text_menu, pag.observacions));
                     }
                     client.CloseAsync();
-                    try
-                    {
-                        reintents++;
-                        llegeix_continents();
-                    }
-                    catch (FaultException fe)
-                    {
-                        if (reintents < maxreintents)
-                        {
-                            client.Abort();
-                            llegeix_continents();
-                        }
-                        else
-                        {
-                            MessageBox.Show(Strings.Error_de_cerca + fe.Message, Strings.Error + reintents.ToString(), MessageBoxButton.OK);
-                            messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
-                        }
-                    }
-                    catch (Exception ex)
-                    {
-                        if (reintents < maxreintents)
-                        {
-                            client.Abort();
-                            llegeix_continents();
-                        }
-                        else
-                        {
-                            MessageBox.Show(Strings.Error_desconegut + ex.Message, Strings.Error + reintents.ToString(), MessageBoxButton.OK);
-                            messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
-                        }
-                    }
+                    reintents = 0;
+                    Carrega(llegeix_continents);
                 };
             client.GetPaginesAsync();
         }
 
         private void llegeix_continents()
         {
-            int reintents = 0;
             client = InitClient();
             xamlResourcesData = "";
             client.GetContinentsCompleted += delegate(object sender2, GetContinentsCompletedEventArgs e2)
                 {
+                    if (e2.Error != null)
+                    {
+                        Reintenta(llegeix_continents, e2.Error);
+                        return;
+                    }
                     xamlResourcesData += "<" + Configure.TipusContenidor + ".Resources>";
                     foreach (DalraTo.GestorDorremex.Continent cont in e2.Result)
                     {
@@ -215,37 +207,8 @@ namespace DalraTo.ViewModels
                     }
                     xamlResourcesData += "</" + Configure.TipusContenidor + ".Resources>";
                     client.CloseAsync();
-                    try
-                    {
-                        reintents++;
-                        llegeix_continguts();
-                    }
-                    catch (FaultException fe)
-                    {
-                        if (reintents < maxreintents)
-                        {
-                            client.Abort();
-                            llegeix_continguts();
-                        }
-                        else
-                        {
-                            MessageBox.Show(Strings.Error_de_cerca + fe.Message, Strings.Error + reintents.ToString(), MessageBoxButton.OK);
-                            messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
-                        }
-                    }
-                    catch (Exception ex)
-                    {
-                        if (reintents < maxreintents)
-                        {
-                            client.Abort();
-                            llegeix_continguts();
-                        }
-                        else
-                        {
-                            MessageBox.Show(Strings.Error_desconegut + ex.Message, Strings.Error + reintents.ToString(), MessageBoxButton.OK);
-                            messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
-                        }
-                    }
+                    reintents = 0;
+                    Carrega(llegeix_continguts);
                 };
             client.GetContinentsAsync();
         }
@@ -255,6 +218,11 @@ namespace DalraTo.ViewModels
             client = InitClient();
             client.GetContingutsCompleted += delegate(object sender3, GetContingutsCompletedEventArgs e3)
                 {
+                    if (e3.Error != null)
+                    {
+                        Reintenta(llegeix_continguts, e3.Error);
+                        return;
+                    }
                     foreach (DalraTo.GestorDorremex.Contingut cont in e3.Result)
                     {
                         Contingut contingut = Contingut.CreateContingut(cont.id_contingut, cont.xaml, cont.id_pagina, cont.id_continent, cont.observacions);
@@ -266,6 +234,7 @@ namespace DalraTo.ViewModels
                         }
                     }
                     client.CloseAsync();
+                    messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
                 };
             client.GetContingutsAsync();
         }
@@ -297,6 +266,11 @@ namespace DalraTo.ViewModels
                 client = InitClient();
                 client.UpdateContingutCompleted += delegate(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
                 {
+                    if (e.Error != null)
+                    {
+                        MessageBox.Show(Strings.Actualizacio_fallida + e.Error.Message);
+                        return;
+                    }
                     MessageBox.Show(Strings.Actualitzacio_completada);
                     client.CloseAsync();
                 };
@@ -339,11 +313,17 @@ namespace DalraTo.ViewModels
                 client = InitClient();
                 client.DeleteContingutCompleted += delegate(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
                 {
+                    if (e.Error != null)
+                    {
+                        MessageBox.Show(Strings.Actualizacio_fallida + e.Error.Message);
+                        return;
+                    }
                     foreach (Pagina pag in Pagines)
                     {
                         if (pag.Id_pagina == contingut.Pagina)
                             pag.Continguts.Remove(contingut);
                     }
+                    Continguts.Remove(contingut);
                     MessageBox.Show(Strings.Actualitzacio_completada);
                     client.CloseAsync();
                 };
@@ -391,7 +371,9 @@ namespace DalraTo.ViewModels
                         try
                         {
                             contingut.Id_contingut = elem.Result.id_contingut;
+                            contingut.Continent = elem.Result.id_continent;
                             pagina.Continguts.Add(contingut);
+                            Continguts.Add(contingut);
                             MessageBox.Show(Strings.Actualitzacio_completada);
                             messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
                             client.CloseAsync();
@@ -412,8 +394,8 @@ namespace DalraTo.ViewModels
                 else
                 {
                     MessageBox.Show(Strings.Abans_insertar_contingut);
+                    messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
                 }
-                messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
             }
             catch (FaultException fe)
             {
@@ -508,6 +490,11 @@ namespace DalraTo.ViewModels
                 client = InitClient();
                 client.DeletePaginaCompleted += delegate(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
                 {
+                    if (e.Error != null)
+                    {
+                        MessageBox.Show(Strings.Actualizacio_fallida + e.Error.Message);
+                        return;
+                    }
                     MessageBox.Show(Strings.Actualitzacio_completada);
                     Pagines.Remove(pagina);
                     client.CloseAsync();
@@ -545,6 +532,11 @@ namespace DalraTo.ViewModels
                 client = InitClient();
                 client.UpdatePaginaCompleted += delegate(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
                 {
+                    if (e.Error != null)
+                    {
+                        MessageBox.Show(Strings.Actualizacio_fallida + e.Error.Message);
+                        return;
+                    }
                     MessageBox.Show(Strings.Actualitzacio_completada);
                     client.CloseAsync();
                 };

@@ -24,6 +24,7 @@ namespace DalraTo.ViewModels
         private ChildWindow finestra;
         private Recurs recurs_a_facturar;
 		private static int maxreintents = 3;
+        private int reintents = 0;
         private DateTime dataInici = DateTime.Now;
         private DateTime dataFi = DateTime.Now.AddYears(1);
         private Factura facturaAModificar;
@@ -121,13 +122,23 @@ namespace DalraTo.ViewModels
             this.CancelCreateRecursCommand = new DelegateCommand(() => this.CancelCreateRecurs());
             this.AcceptaCreateRecursCommand = new DelegateCommand(() => this.AcceptaCreateRecurs(), () => this.CanModifyFactura());
 		    this.ReservarRecursCommand = new DelegateCommand<Recurs>(
-			    obj => this.ReservarRecurs(obj),
+			    obj => { DataInici = DateTime.Now; DataFi = DateTime.Now.AddHours(1); this.ReservarRecurs(obj); },
 			    obj =>         this.CanReservarRecurs(obj));
             
             //Command per reservar una oferta
             this.ReservarOfertaCommand = new DelegateCommand<Oferta>(
                 obj => this.ReservarOferta(obj),
                 obj => this.CanReservarOferta(obj));
+
+            //Els commands es tornen a consultar quan l'usuari entra o surt
+            messageBus.GetEvent<CompositePresentationEvent<Model.Rol>>().Subscribe(RefrescaCommands);
+        }
+
+        public void RefrescaCommands(Model.Rol rol)
+        {
+            ((DelegateCommand)this.AcceptaCreateRecursCommand).RaiseCanExecuteChanged();
+            ((DelegateCommand<Recurs>)this.ReservarRecursCommand).RaiseCanExecuteChanged();
+            ((DelegateCommand<Oferta>)this.ReservarOfertaCommand).RaiseCanExecuteChanged();
         }
 
         //region
@@ -136,40 +147,35 @@ namespace DalraTo.ViewModels
 
         private void InitRecursos()
         {
-            int reintents = 0;
+            Carrega(llegeix_recursos);
+        }
+
+        //Inicia una lectura; si falla es torna a provar fins a maxreintents intents
+        private void Carrega(Action llegeix)
+        {
             try
             {
                 reintents++;
-                llegeix_recursos();
-
-            }
-            catch (FaultException ex)
-            {
-                //reintent
-                if (reintents < maxreintents)
-                {
-                    client.Abort();
-                    llegeix_recursos();
-                }
-                else
-                {
-                    MessageBox.Show(Strings.Error_de_cerca + ex.Message, Strings.Error + reintents.ToString(), MessageBoxButton.OK);
-                    messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
-                }
+                llegeix();
             }
             catch (System.Exception ex)
             {
-                //reintent
-                if (reintents < maxreintents)
-                {
-                    client.Abort();
-                    llegeix_recursos();
-                }
-                else
-                {
-                    MessageBox.Show(Strings.Error_desconegut + ex.Message, Strings.Error + reintents.ToString(), MessageBoxButton.OK);
-                    messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
-                }
+                Reintenta(llegeix, ex);
+            }
+        }
+
+        private void Reintenta(Action llegeix, System.Exception ex)
+        {
+            //reintent
+            if (reintents < maxreintents)
+            {
+                client.Abort();
+                Carrega(llegeix);
+            }
+            else
+            {
+                MessageBox.Show((ex is FaultException ? Strings.Error_de_cerca : Strings.Error_desconegut) + ex.Message, Strings.Error + reintents.ToString(), MessageBoxButton.OK);
+                messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
             }
         }
 
@@ -184,47 +190,21 @@ namespace DalraTo.ViewModels
             //Calls to the service
             actRecursos.registerCallback(client, (o, e) =>
             {
+                if (e.Error != null)
+                {
+                    Reintenta(llegeix_recursos, e.Error);
+                    return;
+                }
                 foreach (DalraTo.GestorDorremex.Recurs rec in e.Result)
                 {
-                    Recursos.Add(Recurs.CreateRecurs(rec.id_recurs, rec.id_seccio, rec.preu, rec.nom_IVA, rec.quantitat, rec.disponibilitat_controlable, rec.descripcio));
+                    Recurs recurs = Recurs.CreateRecurs(rec.id_recurs, rec.id_seccio, rec.preu, rec.nom_IVA, rec.quantitat, rec.disponibilitat_controlable, rec.descripcio);
+                    recurs.Percentatge_IVA = rec.TipusIVA.percentatge;
+                    Recursos.Add(recurs);
                 }
                 client.CloseAsync();
                 //cridar a la seguent
-                int reintents = 0;
-                try
-                {
-                    reintents++;
-                    llegeix_ofertes();
-
-                }
-                catch (FaultException ex)
-                {
-                    //reintent
-                    if (reintents < maxreintents)
-                    {
-                        client.Abort();
-                        llegeix_ofertes();
-                    }
-                    else
-                    {
-                        MessageBox.Show(Strings.Error_de_cerca + ex.Message, Strings.Error + reintents.ToString(), MessageBoxButton.OK);
-                        messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
-                    }
-                }
-                catch (System.Exception ex)
-                {
-                    //reintent
-                    if (reintents < maxreintents)
-                    {
-                        client.Abort();
-                        llegeix_ofertes();
-                    }
-                    else
-                    {
-                        MessageBox.Show(Strings.Error_desconegut + ex.Message, Strings.Error + reintents.ToString(), MessageBoxButton.OK);
-                        messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
-                    }
-                }
+                reintents = 0;
+                Carrega(llegeix_ofertes);
                 messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
             });
             actRecursos.initiateCall();
@@ -340,7 +320,7 @@ namespace DalraTo.ViewModels
 
                                 actFactUsu.registerCallback(client2, (o, e) =>
                                 {
-                                    if (e.Result != null)
+                                    if (e.Error == null && e.Result != null)
                                     {
                                         FacturaAModificar = Factura.CreateFactura(
                                         e.Result.id_factura,
@@ -352,12 +332,17 @@ namespace DalraTo.ViewModels
                                         e.Result.descripcio);
 
                                         RecursAInserir = objecte;
-                                        Recurs_Facturat = Recurs_facturat.CreateRecurs_facturat(FacturaAModificar.Id_factura, RecursAInserir.Id_recurs, RecursAInserir.Preu, 0, RecursAInserir.Percentatge_IVA, DateTime.Now, DateTime.Now.AddHours(1));
+                                        Recurs_Facturat = Recurs_facturat.CreateRecurs_facturat(FacturaAModificar.Id_factura, RecursAInserir.Id_recurs, RecursAInserir.Preu, 0, RecursAInserir.Percentatge_IVA, DataInici, DataFi);
                                         messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
                                         finestra = new ReservarServeiWindow();
 										finestra.Show();
                                     }
-                                    client.CloseAsync();
+                                    else
+                                    {
+                                        messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
+                                        MessageBox.Show(Strings.Actualizacio_fallida + (e.Error != null ? e.Error.Message : ""));
+                                    }
+                                    client2.CloseAsync();
                                 });
 
                                 actFactUsu.initiateCall();
@@ -378,7 +363,7 @@ namespace DalraTo.ViewModels
                             FacturaAModificar = factura;
 
                                 RecursAInserir = objecte;
-                                Recurs_Facturat = Recurs_facturat.CreateRecurs_facturat(factura.Id_factura, RecursAInserir.Id_recurs, RecursAInserir.Preu, 0, RecursAInserir.Percentatge_IVA, DateTime.Now, DateTime.Now.AddHours(1));
+                                Recurs_Facturat = Recurs_facturat.CreateRecurs_facturat(factura.Id_factura, RecursAInserir.Id_recurs, RecursAInserir.Preu, 0, RecursAInserir.Percentatge_IVA, DataInici, DataFi);
                                 messageBus.GetEvent<CompositePresentationEvent<Boolean>>().Publish(false);
                                 finestra = new ReservarServeiWindow();
                                 finestra.Show();
@@ -449,7 +434,9 @@ namespace DalraTo.ViewModels
                                 DataInici = objecte.Data_inici_oferta;
                                 client.CloseAsync();
                                 //reservem el recurs
-                                ReservarRecurs(Recurs.CreateRecurs(recurs.id_recurs, recurs.id_seccio, objecte.Import_unitari, recurs.nom_IVA, objecte.Quantitat_ofertada, recurs.disponibilitat_controlable, objecte.Descripcio));
+                                Recurs recursOferta = Recurs.CreateRecurs(recurs.id_recurs, recurs.id_seccio, objecte.Import_unitari, recurs.nom_IVA, objecte.Quantitat_ofertada, recurs.disponibilitat_controlable, objecte.Descripcio);
+                                recursOferta.Percentatge_IVA = recurs.TipusIVA.percentatge;
+                                ReservarRecurs(recursOferta);
                             }
                             catch (FaultException ex)
                             {

@@ -8,6 +8,8 @@ using DalraTo.GestorDorremex;
 using DalraTo.Model;
 using DalraTo.Views.ChildWindows;
 using System.Windows;
+using DalraTo.Tools;
+using Usuari = DalraTo.Model.Usuari;
 
 namespace DalraTo.ViewModels
 {
@@ -84,16 +86,21 @@ namespace DalraTo.ViewModels
                     {
                         client.CreateUsuariCompleted += (sender, e) =>
                         {
-                            UsuariAModificar.Id_usuari = e.Result.id_usuari;
-                            client.CloseAsync();
+                            if (e.Error == null)
+                            {
+                                UsuariAModificar.Id_usuari = e.Result.id_usuari;
+                                client.CloseAsync();
 
-                            finestra.Close();
+                                finestra.Close();
+                            }
+                            else
+                                MessageBox.Show(Strings.No_es_posible_registrar + e.Error.Message, Strings.Error, MessageBoxButton.OK);
 
                             messageBus.GetEvent<CompositePresentationEvent<bool>>().Publish(false);
                         };
                         client.CreateUsuariAsync(UsuariAModificar.Nom_usuari, UsuariAModificar.NIF_usuari, UsuariAModificar.Nom_fiscal_usuari, UsuariAModificar.Telefon1,
                                              UsuariAModificar.Telefon2, UsuariAModificar.Movil, UsuariAModificar.Direccio, UsuariAModificar.Poblacio, UsuariAModificar.Codpos,
-                                             UsuariAModificar.Provincia, UsuariAModificar.Estat, UsuariAModificar.Pwd, UsuariAModificar.Observacions, UsuariAModificar.Nom_rol, Configure.Usuari_web);
+                                             UsuariAModificar.Provincia, UsuariAModificar.Estat, MD5Core.GetHashString(UsuariAModificar.Pwd), UsuariAModificar.Observacions, UsuariAModificar.Nom_rol, Configure.Usuari_web);
 
                     }
                     catch (FaultException fe)

@@ -50,10 +50,10 @@ namespace DalraTo.ViewModels
             get { return SingletonLoggedUser.Instance.LoggedUser; }
             set
             {
+                SingletonLoggedUser.Instance.LoggedUser = value;
+                OnPropertyChanged("LoggedUser");
                 if (value != null)
                 {
-                    SingletonLoggedUser.Instance.LoggedUser = value;
-                    OnPropertyChanged("LoggedUser");
                     IsLoggedUser = true;
                     IsBusy = true;
                     try
@@ -82,6 +82,7 @@ namespace DalraTo.ViewModels
                                 SingletonLoggedUser.Instance.RolLoggedUser = this.RolLoggedUser;
                                 client.CloseAsync();
                                 this.Acces_web = SingletonLoggedUser.Instance.RolLoggedUser.Acces_escriptori;
+                                messageBus.GetEvent<CompositePresentationEvent<Rol>>().Publish(this.RolLoggedUser);
                                 this.IsBusy = false;
                             }
                             catch (FaultException ex)
@@ -120,11 +121,8 @@ namespace DalraTo.ViewModels
             get { return SingletonLoggedUser.Instance.RolLoggedUser; }
             set
             {
-                if (value != null)
-                {
-                    SingletonLoggedUser.Instance.RolLoggedUser = value;
-                    OnPropertyChanged("RolLoggedUser");
-                }
+                SingletonLoggedUser.Instance.RolLoggedUser = value;
+                OnPropertyChanged("RolLoggedUser");
             }
         }
 
@@ -201,8 +199,23 @@ namespace DalraTo.ViewModels
                 IsBusy = true;
                 try
                 {
-                    TestLoggedUser(Login, Password);
-
+                    // El servei cerca l'usuari per id: primer s'obté l'id del nom entrat
+                    GestorDorremexClient client = InitClient();
+                    client.GetIdUsuariCompleted += delegate(object o, GetIdUsuariCompletedEventArgs e)
+                    {
+                        try
+                        {
+                            string id_usuari = e.Result;
+                            client.CloseAsync();
+                            TestLoggedUser(id_usuari, Password);
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(Strings.Identificacio_fallida + ex.Message, Strings.Error, MessageBoxButton.OK);
+                            IsBusy = false;
+                        }
+                    };
+                    client.GetIdUsuariAsync(Login);
                 }
                 catch (FaultException ex)
                 {
@@ -237,7 +250,7 @@ namespace DalraTo.ViewModels
 
             act1.invoke = delegate()
             {
-                client.GetUsuariByNomAsync(Login, Login, act1);
+                client.GetUsuariByNomAsync(Login, id_usuari, act1);
             };
 
             EventHandler<GetUsuariByNomCompletedEventArgs> handler = delegate(object o, GetUsuariByNomCompletedEventArgs elem)
@@ -293,7 +306,7 @@ namespace DalraTo.ViewModels
             this.Login = null;
             this.Password = null;
             SelectedPage = new Uri("/Home", UriKind.Relative);
-            messageBus.GetEvent<CompositePresentationEvent<Uri>>().Subscribe(ChangePage);
+            messageBus.GetEvent<CompositePresentationEvent<Rol>>().Publish(null);
         }
     }
 }

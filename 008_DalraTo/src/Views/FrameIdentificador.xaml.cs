@@ -35,13 +35,13 @@ namespace DalraTo.Views
             // Only Enter triggers the command, and it passes a null parameter; other keys reach
             // the text box as usual.
             if (e.Key == Key.Enter)
-                (this.DataContext as PrincipalViewModel).LoginEvent_Click.Execute(null);
+                (this.DataContext as PrincipalViewModel).LoginTheUserCommand.Execute(null);
         }
 
         private void EPWFormTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Key == Key.Enter)
-                (this.DataContext as PrincipalViewModel).LoginEvent_Click.Execute(null);
+                (this.DataContext as PrincipalViewModel).LoginTheUserCommand.Execute(null);
         }
     }
 }

@@ -1,7 +1,7 @@
 /*
  * Defines the home and about intro screens as user controls whose constructors only load their
- * markup. Each markup holds a single empty grid named LayoutRoot, so neither screen shows content
- * or keeps state of its own.
+ * markup. The home screen shows a welcome text; the about screen shows the company information
+ * bound to GestionarEmpresaViewModel. Neither keeps state of its own.
  */
 namespace DalraTo.Views
 {
@@ -48,7 +48,7 @@ namespace DalraTo.Views
         /// </summary>
         public HomeIntro()
         {
-            // Builds this screen's empty LayoutRoot grid from its markup.
+            // Builds this screen's LayoutRoot grid from its markup.
             this.InitializeComponent();
         }
 

@@ -1,6 +1,4 @@
 namespace DalraTo.GestorDorremex {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class GestorDorremexClient : System.ServiceModel.ClientBase<IGestorDorremex>, IGestorDorremex {
         private System.IAsyncResult OnBeginCreateContingut(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int pos_pagina = ((int)(inValues[0]));

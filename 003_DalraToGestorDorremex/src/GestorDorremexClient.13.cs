@@ -2,8 +2,6 @@ namespace DalraTo.GestorDorremex {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class GestorDorremexClient : System.ServiceModel.ClientBase<IGestorDorremex>, IGestorDorremex {
         private void OnGetSeccioCompleted(object state) {
             if ((this.GetSeccioCompleted != null)) {

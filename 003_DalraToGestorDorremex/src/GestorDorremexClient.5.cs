@@ -4,15 +4,6 @@ namespace DalraTo.GestorDorremex {
     
     public partial class GestorDorremexClient : System.ServiceModel.ClientBase<IGestorDorremex>, IGestorDorremex {
         
-        /// <remarks/>
-        public event System.EventHandler<GetNomUsuarisCompletedEventArgs> GetNomUsuarisCompleted;
-        
-        /// <remarks/>
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted;
-        
-        /// <remarks/>
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted;
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult IGestorDorremex.BeginGetNomTipusIVA(System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetNomTipusIVA(callback, asyncState);

@@ -1,6 +1,4 @@
 namespace DalraTo.GestorDorremex {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class GestorDorremexClient : System.ServiceModel.ClientBase<IGestorDorremex>, IGestorDorremex {
         private System.IAsyncResult OnBeginCreateOfertaFacturada(object[] inValues, System.AsyncCallback callback, object asyncState) {
             string id_factura = ((string)(inValues[0]));

@@ -2,8 +2,6 @@
 
 namespace DalraTo.GestorDorremex {
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class GestorDorremexClient : System.ServiceModel.ClientBase<IGestorDorremex>, IGestorDorremex {
         public void UpdateFacturaAsync(string id_factura, bool modificable, string estat_cobrament, System.DateTime data_cobrament, decimal a_compte, string descripcio, string usuari_mod_factura, object userState) {
             if ((this.onBeginUpdateFacturaDelegate == null)) {

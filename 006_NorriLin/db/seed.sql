@@ -32,7 +32,8 @@ INSERT INTO `Cobrament` (`estat_cobrament`, `descripcio`, `actiu_cobrament`, `us
     `data_crea_cobrament`, `data_mod_cobrament`) VALUES
 ('Obert', NULL, 1, 'u00000001', 'u00000001', NOW(), NOW()),
 ('Deutor', NULL, 1, 'u00000001', 'u00000001', NOW(), NOW()),
-('Cobrat', NULL, 1, 'u00000001', 'u00000001', NOW(), NOW());
+('Cobrat', NULL, 1, 'u00000001', 'u00000001', NOW(), NOW()),
+('Comptat', NULL, 1, 'u00000001', 'u00000001', NOW(), NOW());
 
 INSERT INTO `TipusIVA` (`nom_IVA`, `percentatge`, `observacions`, `actiu_IVA`, `usuari_crea_IVA`, `usuari_mod_IVA`,
     `data_crea_IVA`, `data_mod_IVA`) VALUES

@@ -32,7 +32,7 @@ namespace DalraTo.GestorDorremex
     [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(TipusIVA))]
     [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Continent))]
     [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(Factura))]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="EntityObject", Namespace="http://schemas.datacontract.org/2004/07/System.Data.Objects.DataClasses", IsReference=true)]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="EntityObject", Namespace="http://schemas.datacontract.org/2004/07/System.Data.Entity.Core.Objects.DataClasses", IsReference=true)]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     public class EntityObject : StructuralObject

@@ -6,11 +6,7 @@ namespace DalraTo.GestorDorremex
     using System.Linq.Expressions;
     using System.Runtime.Serialization;
     using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Ink;
     using System.Windows.Markup;
-    using System.Windows.Media.Animation;
-    using Microsoft.Practices.Prism.ViewModel;
 
     [KnownType(typeof(Oferta))]
     [KnownType(typeof(Oferta_facturada))]
@@ -26,7 +22,7 @@ namespace DalraTo.GestorDorremex
     [KnownType(typeof(Seccio))]
     [KnownType(typeof(TipusIVA))]
     [GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]
-    [DataContract(Name = "StructuralObject", Namespace = "http://schemas.datacontract.org/2004/07/System.Data.Objects.DataClasses", IsReference = true)]
+    [DataContract(Name = "StructuralObject", Namespace = "http://schemas.datacontract.org/2004/07/System.Data.Entity.Core.Objects.DataClasses", IsReference = true)]
     [KnownType(typeof(EntityObject))]
     [KnownType(typeof(Recurs))]
     [DebuggerStepThrough]

@@ -1,13 +1,12 @@
 /*
- * Code-behind that only loads the page's markup: a title label above a data grid inside a group
- * box.
+ * Code-behind that only loads the page's markup; the markup binds the page to
+ * GestionarTipusIVAViewModel.
  */
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using SyvaVo.ViewModels;
-using SyvaVo.Classes;
 
 namespace SyvaVo
 {

@@ -8,7 +8,6 @@ namespace SyvaVo
     using SyvaVo.ViewModels;
     using SyvaVo.Tools;
     using Microsoft.Practices.Unity;
-    using Microsoft.Practices.Prism.Regions;
 
     public partial class Llista_Usuaris : Page
     {

@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using SyvaVo.Classes;
 using SyvaVo.GestorDorremex;
 using SyvaVo.ViewModels;
 using System.ServiceModel;

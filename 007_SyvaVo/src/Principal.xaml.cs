@@ -6,7 +6,6 @@ namespace SyvaVo
     using System.Windows.Media.Animation;
     using System.Windows.Navigation;
     using SyvaVo.Views;
-    using Microsoft.Practices.Prism.Regions;
     using SyvaVo.ViewModels;
 
     public partial class Principal : Page
@@ -27,7 +26,17 @@ namespace SyvaVo
             e.Handled = true;
             MessageBox.Show("Error");
             Window errorWindow = new SyvaVo.Views.ChildWindows.ErrorWindow(e.Uri);
-            errorWindow.Show();
+            errorWindow.ShowDialog();
+        }
+
+        private void Identificacio_Click(object sender, RoutedEventArgs e)
+        {
+            new SyvaVo.Views.ChildWindows.Identificacio().ShowDialog();
+        }
+
+        private void Desidentificacio_Click(object sender, RoutedEventArgs e)
+        {
+            new SyvaVo.Views.ChildWindows.Desidentificacio().ShowDialog();
         }
 
     }

@@ -122,7 +122,7 @@ namespace SyvaVo.Model
         public String Descripcio_recurs { get { return recurs.Descripcio; } }
         public Decimal IVA_recurs { get { return recurs.Percentatge_IVA; } }
         public Decimal Import_total { get {
-            if (Recurs_controlable) return Import * ((data_fi_servei - data_inici_servei).Hours) * Quantitat * (1 + (Percentatge_IVA));
+            if (Recurs_controlable) return Import * ((Decimal)(data_fi_servei - data_inici_servei).TotalHours) * Quantitat * (1 + (Percentatge_IVA));
             else return Import * Quantitat * (1 + (Percentatge_IVA));
         } }
         public bool Recurs_controlable { get { if (recurs == null) return false; else return recurs.Disponibilitat_controlable; } }

@@ -27,6 +27,8 @@ namespace SyvaVo.Tools
             System.Windows.Controls.PrintDialog print = new System.Windows.Controls.PrintDialog();
             try
             {
+                page.Measure(new Size(print.PrintableAreaWidth, print.PrintableAreaHeight));
+                page.Arrange(new Rect(page.DesiredSize));
                 print.PrintVisual(page, text);
             }
             catch (ArgumentNullException)

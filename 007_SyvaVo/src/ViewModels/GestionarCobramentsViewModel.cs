@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SyvaVo.GestorDorremex;
 using SyvaVo.Model;
 using System.Collections.ObjectModel;
 using Microsoft.Practices.Prism.Commands;
@@ -22,6 +21,7 @@ namespace SyvaVo.ViewModels
         private ObservableCollection<Cobrament> cobraments;
         private Cobrament cobramentAModificar;
         private DelegateCommand modifyCobramentCommand;
+        private DelegateCommand confirmaElimCobramentCommand;
         private bool isNew;
 
 
@@ -65,6 +65,17 @@ namespace SyvaVo.ViewModels
         }
         #endregion
 
+        public ICommand RetornLlistaCobramentsCommand { get; set; }
+
+        /// <summary>
+        /// Torna a la pantalla de la llista
+        /// </summary>
+        private void RetornLlistaCobraments(Cobrament obj)
+        {
+            Uri llista = new Uri("/Views/Llista_Cobraments.xaml", UriKind.Relative);
+            messageBus.GetEvent<CompositePresentationEvent<Uri>>().Publish(llista);
+        }
+
         #region -- ModificaCobramentCommand --
 
         private ICommand retornModificaCobramentCommand;
@@ -84,6 +95,7 @@ namespace SyvaVo.ViewModels
              */
 
             cobramentAModificar = cobrament;
+            modifyCobramentCommand = null;
             Uri ModificaCobramentPage = new Uri("/Views/Modifica_Tipus_Cobrament.xaml", UriKind.Relative);
             messageBus.GetEvent<CompositePresentationEvent<Uri>>().Publish(ModificaCobramentPage);
         }
@@ -204,6 +216,7 @@ namespace SyvaVo.ViewModels
         private void RetornCreaCobrament(Cobrament cobrament)
         {
             CobramentAModificar = Cobrament.CreateCobrament(null, "");
+            modifyCobramentCommand = null;
 
             
             /* Seleccionem el Estat_cobrament a modificar, creem una variable del tipus Uri
@@ -240,13 +253,13 @@ namespace SyvaVo.ViewModels
         {
             get
             {
-                if (modifyCobramentCommand == null)
+                if (confirmaElimCobramentCommand == null)
                 {
-                    modifyCobramentCommand = new DelegateCommand(
+                    confirmaElimCobramentCommand = new DelegateCommand(
                         ConfirmaElimCobrament,
                         CanElimCobrament);
                 }
-                return modifyCobramentCommand;
+                return confirmaElimCobramentCommand;
             }
 
         }
@@ -264,7 +277,7 @@ namespace SyvaVo.ViewModels
                 }
                 catch (Exception)
                 {
-                    MessageBox.Show(Strings.No_es_possible_esborrar_cobrament + CobramentAModificar.Estat_cobrament, Strings.Error_de_insercio, MessageBoxButton.OK, MessageBoxImage.Hand);
+                    MessageBox.Show(Strings.No_es_possible_esborrar_cobrament + CobramentAModificar.Estat_cobrament, Strings.Error_de_esborrat, MessageBoxButton.OK, MessageBoxImage.Hand);
                 }
 
                 cobramentAModificar = null;

@@ -3,7 +3,6 @@ namespace SyvaVo.ViewModels
     using System;
     using Microsoft.Practices.Prism.Commands;
     using Microsoft.Practices.Prism.Events;
-    using Microsoft.Practices.Prism.Regions;
     using Model;
     using System.Windows.Input;
     using System.Windows;
@@ -58,7 +57,7 @@ namespace SyvaVo.ViewModels
 
             try
             {
-                empresaAModificar = new Empresa();
+                EmpresaAModificar = Empresa.GetInstancia();
              }
             catch (Exception)
             {
@@ -87,7 +86,7 @@ namespace SyvaVo.ViewModels
             }
             catch (Exception )
             {
-                MessageBox.Show(Strings.No_es_possible_obtenir_empresa, Strings.Error_de_cerca,
+                MessageBox.Show(Strings.No_es_possible_modificar_empresa, Strings.Error_de_modificacio,
                 MessageBoxButton.OK, MessageBoxImage.Hand);
             }
             var url = new Uri("/Views/Logo.xaml", UriKind.Relative);

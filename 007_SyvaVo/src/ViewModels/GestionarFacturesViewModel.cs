@@ -237,8 +237,19 @@ namespace SyvaVo.ViewModels
              RetornModificaFacturaCommand = new DelegateCommand<Factura>(RetornModificaFactura);
              ConfirmaElimRecursFacturatCommand = new DelegateCommand(ConfirmaElimRecurs, CanElimRecurs);
              ImprimirCommand = new DelegateCommand(Imprimir);
-             ElimRecurs_facturatCommand = new DelegateCommand<Recurs_facturat>(ElimRecurs_facturat, CanModifyFactura);
+             ElimRecurs_facturatCommand = new DelegateCommand<Recurs_facturat>(ElimRecurs_facturat, rf => CanModifyFactura());
             this.messageBus = messageBus;
+        }
+
+        public ICommand RetornLlistaFacturesCommand { get; set; }
+
+        /// <summary>
+        /// Torna a la pantalla de la llista
+        /// </summary>
+        private void RetornLlistaFactures(object obj)
+        {
+            Uri llista = new Uri("/Views/Llista_Factures.xaml", UriKind.Relative);
+            messageBus.GetEvent<CompositePresentationEvent<Uri>>().Publish(llista);
         }
         /**
          * Command pel launcher
@@ -249,6 +260,7 @@ namespace SyvaVo.ViewModels
             if (obj != null)
             {
                 FacturaAModificar = obj;
+                modifyFacturaCommand = null;
                 Uri resource = new Uri("/Views/Modifica_Factura.xaml", UriKind.Relative);
                 SelectedPage = resource;
                 messageBus.GetEvent<CompositePresentationEvent<Uri>>().Publish(resource);
@@ -371,7 +383,7 @@ namespace SyvaVo.ViewModels
         public ICommand AfegeixRecurs_facturatCommand { get {
             if(this.afegeixRecurs_facturatCommand == null)
             {
-                if (Recurs_Facturat.Id_factura == null)
+                if (FacturaAModificar.Id_factura == null)
                     this.afegeixRecurs_facturatCommand = new DelegateCommand(AfegeixRecurs, CanCreateFactura);
                 else
                     this.afegeixRecurs_facturatCommand = new DelegateCommand(AfegeixRecurs, CanModifyFactura);
@@ -460,7 +472,10 @@ namespace SyvaVo.ViewModels
             bool applies = false;
             try
             {
-                applies = Rol.GetInstancia(SingletonLoggedUser.Instance.LoggedUser.Nom_rol).Recurs.esborra;
+                if (FacturaAModificar.Id_usuari_factura.Equals(SingletonLoggedUser.Instance.LoggedUser.Id_usuari))
+                    applies = Rol.GetInstancia(SingletonLoggedUser.Instance.LoggedUser.Nom_rol).Factura.esborra;
+                else
+                    applies = Rol.GetInstancia(SingletonLoggedUser.Instance.LoggedUser.Nom_rol).Factura_forana.esborra;
             }
             catch (Exception)
             {
@@ -474,6 +489,7 @@ namespace SyvaVo.ViewModels
         {
             //Creem una nova factura, amb l'id null
             facturaAModificar = Nova_factura();
+            modifyFacturaCommand = null;
             //Anem a la modificació de la factura
             Uri resource = new Uri("/Views/Modifica_Factura.xaml", UriKind.Relative);
             //Solament notifiquem
@@ -484,7 +500,8 @@ namespace SyvaVo.ViewModels
         private void RetornCreaRecursFacturat()
         {
             //Creem un recurs facturat nou
-            Recurs_facturat rf = Nou_recurs_facturat();
+            Recurs_Facturat = Nou_recurs_facturat();
+            afegeixRecurs_facturatCommand = null;
             //Tornem a la pàgina AfegeixRecursFacturat
             Uri resource = new Uri("/Views/Afegeix_Recurs_Facturat.xaml", UriKind.Relative);
             //Només ho notifiquem

@@ -77,6 +77,17 @@ namespace SyvaVo.ViewModels
             this.messageBus = messageBus;
         }
 
+        public ICommand RetornLlistaOfertesCommand { get; set; }
+
+        /// <summary>
+        /// Torna a la pantalla de la llista
+        /// </summary>
+        private void RetornLlistaOfertes(object obj)
+        {
+            Uri llista = new Uri("/Views/Llista_Ofertes.xaml", UriKind.Relative);
+            messageBus.GetEvent<CompositePresentationEvent<Uri>>().Publish(llista);
+        }
+
         public ICommand RetornModificaOfertaCommand { get; set; }
 
         private void RetornModificaOferta(Oferta oferta)
@@ -85,6 +96,7 @@ namespace SyvaVo.ViewModels
             if (oferta != null)
             {
                 ofertaAModificar = oferta;
+                modifyOfertaCommand = null;
 
                 Uri targetPage = new Uri("/Views/Modifica_Oferta.xaml", UriKind.Relative);
                 messageBus.GetEvent<CompositePresentationEvent<Uri>>().Publish(targetPage);
@@ -156,7 +168,8 @@ namespace SyvaVo.ViewModels
         /// </summary>
         private void RetornCreaOferta(Oferta oferta)
         {
-            ofertaAModificar = Oferta.CreateOferta(null, 0, "", 0, DateTime.Now, new DateTime(DateTime.Now.Year + 1, DateTime.Now.Month, DateTime.Now.Day), "");
+            ofertaAModificar = Oferta.CreateOferta(null, 0, "", 0, DateTime.Now, DateTime.Now.AddYears(1), "");
+            modifyOfertaCommand = null;
 
 
             Uri targetPage = new Uri("/Views/Modifica_Oferta.xaml", UriKind.Relative);
@@ -198,8 +211,8 @@ namespace SyvaVo.ViewModels
             {
                 // elimina de la bbdd
                 Oferta.Remove(OfertaAModificar.Id_oferta);
-                //elimina de la llista quan hem found a la bbdd
-                Ofertes.Remove(OfertaAModificar);
+                //refresca la llista, que es torna a llegir de la bbdd
+                OnPropertyChanged("Ofertes");
                 OfertaAModificar = null;
                 modifyOfertaCommand = null;//forcem que es refresqui el botó per si es volgues esborrar una altra oferta
                 

@@ -5,7 +5,6 @@ namespace SyvaVo.ViewModels
     using System.Collections.ObjectModel;
     using Microsoft.Practices.Prism.Commands;
     using Microsoft.Practices.Prism.Events;
-    using Microsoft.Practices.Prism.Regions;
     using Model;
     using System.Windows.Input;
     using SyvaVo.Tools;
@@ -20,6 +19,7 @@ namespace SyvaVo.ViewModels
         private bool isNewRol = false;
 
         private DelegateCommand modifyRolCommand;
+        private DelegateCommand confirmaElimRolCommand;
 
         public GestionarRolsViewModel(IEventAggregator messageBus)
         {
@@ -31,6 +31,17 @@ namespace SyvaVo.ViewModels
             RetornModificaRolCommand = new DelegateCommand<Rol>(RetornModificaRol);
             RetornCreaRolCommand = new DelegateCommand<Rol>(RetornCreaRol);
             this.messageBus = messageBus;
+        }
+
+        public ICommand RetornLlistaRolsCommand { get; set; }
+
+        /// <summary>
+        /// Torna a la pantalla de la llista
+        /// </summary>
+        private void RetornLlistaRols(Object obj)
+        {
+            Uri llista = new Uri("/Views/Llista_Rols.xaml", UriKind.Relative);
+            messageBus.GetEvent<CompositePresentationEvent<Uri>>().Publish(llista);
         }
 
         public Rol RolAModificar
@@ -52,6 +63,8 @@ namespace SyvaVo.ViewModels
         private void RetornModificaRol(Rol rol)
         {
             rolAModificar = rol;
+            isNewRol = false;
+            modifyRolCommand = null;
             var url = new Uri("/Views/Modifica_Rol.xaml", UriKind.Relative);
             this.messageBus.GetEvent<CompositePresentationEvent<Uri>>().Publish(url);
         }
@@ -108,7 +121,7 @@ namespace SyvaVo.ViewModels
             rolAModificar = Rol.CreateRol(null, false, "000", "000", "000", "000", "000", "000", "000", "000", "000",
                                             "000", "000", "000", "000", false, "000");
             isNewRol = true;
-           
+            modifyRolCommand = null;
             var url = new Uri("/Views/Modifica_Rol.xaml", UriKind.Relative);
             this.messageBus.GetEvent<CompositePresentationEvent<Uri>>().Publish(url);    
         }
@@ -128,11 +141,11 @@ namespace SyvaVo.ViewModels
         {
             get
             {
-                if (modifyRolCommand == null)
+                if (confirmaElimRolCommand == null)
                 {
-                    modifyRolCommand = new DelegateCommand(ConfirmaElimRol, CanElimRol);
+                    confirmaElimRolCommand = new DelegateCommand(ConfirmaElimRol, CanElimRol);
                 }
-                return modifyRolCommand;
+                return confirmaElimRolCommand;
             }
         }
 

@@ -32,6 +32,7 @@ namespace SyvaVo.ViewModels
 
         TipusIVA tipusIVAAModificar;
         DelegateCommand modifyTipusIVACommand;
+        DelegateCommand confirmaElimTipusIVACommand;
 
         /// <summary>
         /// Tipus d'IVA a modificar o a crear.
@@ -64,6 +65,7 @@ namespace SyvaVo.ViewModels
         void RetornModificaTipusIVA(TipusIVA tipusIVA)
         {
             tipusIVAAModificar = tipusIVA;
+            modifyTipusIVACommand = null;
             Uri modificar = new Uri("/Views/Modifica_Tipus_IVA.xaml", UriKind.Relative);
             messageBus.GetEvent<CompositePresentationEvent<Uri>>().Publish(modificar);
         }
@@ -127,6 +129,7 @@ namespace SyvaVo.ViewModels
         void RetornCreaTipusIVA(TipusIVA tipusIVA)
         {
             tipusIVAAModificar = TipusIVA.CreateTipusIVA(null, 0.0M, "");
+            modifyTipusIVACommand = null;
             Uri crear = new Uri("/Views/Modifica_Tipus_IVA.xaml", UriKind.Relative);
             messageBus.GetEvent<CompositePresentationEvent<Uri>>().Publish(crear);
         }
@@ -163,11 +166,11 @@ namespace SyvaVo.ViewModels
         {
             get
             {
-                if (modifyTipusIVACommand == null)
+                if (confirmaElimTipusIVACommand == null)
                 {
-                    modifyTipusIVACommand = new DelegateCommand(ConfirmaElimTipusIVA, CanElimTipusIVA);
+                    confirmaElimTipusIVACommand = new DelegateCommand(ConfirmaElimTipusIVA, CanElimTipusIVA);
                 }
-                return modifyTipusIVACommand;
+                return confirmaElimTipusIVACommand;
             }
         }
 

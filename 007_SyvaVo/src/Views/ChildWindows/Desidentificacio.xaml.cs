@@ -1,7 +1,9 @@
 /*
- * Declares a window that only loads its markup, which holds no controls or event handlers.
+ * Sign-out window bound to the shared PrincipalViewModel: accepting runs the view model's
+ * sign-out command and closes the window.
  */
 using System.Windows;
+using SyvaVo.ViewModels;
 
 namespace SyvaVo.Views.ChildWindows
 {
@@ -13,6 +15,12 @@ namespace SyvaVo.Views.ChildWindows
         public Desidentificacio()
         {
             InitializeComponent();
+        }
+
+        private void Accepta_Click(object sender, RoutedEventArgs e)
+        {
+            ((PrincipalViewModel)DataContext).DeLoginTheUserCommand.Execute(null);
+            Close();
         }
     }
 }

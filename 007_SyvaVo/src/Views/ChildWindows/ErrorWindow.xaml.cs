@@ -25,7 +25,7 @@ namespace SyvaVo.Views.ChildWindows
 
             if (uri != null)
             {
-                ErrorTextBox.Text = Strings.Pagina_no_trobada + " \")" + uri.ToString() + "\"";
+                ErrorTextBox.Text = Strings.Pagina_no_trobada + " (\"" + uri.ToString() + "\")";
             }
         }
 

@@ -1,7 +1,10 @@
 /*
- * A bare WPF window that only loads its XAML markup when it is constructed.
+ * Asks to confirm deleting a payment state; the markup binds it to GestionarCobramentsViewModel, whose confirm command
+ * deletes and closes the window. Cancelling, or closing it otherwise, re-enables the main window.
  */
+using System;
 using System.Windows;
+using SyvaVo.ViewModels;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
@@ -15,6 +18,17 @@ namespace SyvaVo.Views.ChildWindows
             // Applies the markup at construction, so the window is complete before a caller shows
             // it.
             InitializeComponent();
+        }
+
+        private void Cancela_Click(object sender, RoutedEventArgs e)
+        {
+            Close();
+        }
+
+        // Tancar sense confirmar torna a habilitar la finestra principal.
+        private void Window_Closed(object sender, EventArgs e)
+        {
+            ((ViewModel)DataContext).ActiveWindow = true;
         }
     }
 }

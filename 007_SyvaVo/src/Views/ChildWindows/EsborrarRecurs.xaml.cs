@@ -1,7 +1,10 @@
 /*
- * A WPF window whose code does nothing beyond building itself from its paired XAML markup.
+ * Asks to confirm deleting a resource; the markup binds it to GestionarRecursosViewModel, whose confirm command
+ * deletes and closes the window. Cancelling, or closing it otherwise, re-enables the main window.
  */
+using System;
 using System.Windows;
+using SyvaVo.ViewModels;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
@@ -12,9 +15,20 @@ namespace SyvaVo.Views.ChildWindows
     {
         public EsborrarRecurs()
         {
-            // Loads that markup; without this call, the window would not get its name or anything
+            // Loads the markup; without this call, the window would not get its name or anything
             // else declared in XAML.
             InitializeComponent();
+        }
+
+        private void Cancela_Click(object sender, RoutedEventArgs e)
+        {
+            Close();
+        }
+
+        // Tancar sense confirmar torna a habilitar la finestra principal.
+        private void Window_Closed(object sender, EventArgs e)
+        {
+            ((ViewModel)DataContext).ActiveWindow = true;
         }
     }
 }

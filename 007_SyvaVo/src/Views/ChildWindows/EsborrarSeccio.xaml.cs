@@ -1,7 +1,10 @@
 /*
- * A WPF window with no behaviour of its own; its XAML markup supplies everything it has.
+ * Asks to confirm deleting a section; the markup binds it to GestionarSeccionsViewModel, whose confirm command
+ * deletes and closes the window. Cancelling, or closing it otherwise, re-enables the main window.
  */
+using System;
 using System.Windows;
+using SyvaVo.ViewModels;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
@@ -12,8 +15,18 @@ namespace SyvaVo.Views.ChildWindows
     {
         public EsborrarSeccio()
         {
-            // Builds the window from its XAML, where the only setting is the name Window.
             InitializeComponent();
+        }
+
+        private void Cancela_Click(object sender, RoutedEventArgs e)
+        {
+            Close();
+        }
+
+        // Tancar sense confirmar torna a habilitar la finestra principal.
+        private void Window_Closed(object sender, EventArgs e)
+        {
+            ((ViewModel)DataContext).ActiveWindow = true;
         }
     }
 }

@@ -1,7 +1,10 @@
 /*
- * Constructs a window whose markup names it Window and likewise declares no content or controls.
+ * Asks to confirm deleting a VAT type; the markup binds it to GestionarTipusIVAViewModel, whose confirm command
+ * deletes and closes the window. Cancelling, or closing it otherwise, re-enables the main window.
  */
+using System;
 using System.Windows;
+using SyvaVo.ViewModels;
 using System.Windows.Controls;
 
 namespace SyvaVo.Views.ChildWindows
@@ -11,6 +14,17 @@ namespace SyvaVo.Views.ChildWindows
         public EsborrarTipusIVA()
         {
             InitializeComponent();
+        }
+
+        private void Cancela_Click(object sender, RoutedEventArgs e)
+        {
+            Close();
+        }
+
+        // Tancar sense confirmar torna a habilitar la finestra principal.
+        private void Window_Closed(object sender, EventArgs e)
+        {
+            ((ViewModel)DataContext).ActiveWindow = true;
         }
     }
 }

@@ -1,7 +1,10 @@
 /*
- * Declares a window that only loads its markup, which sets no content or handlers.
+ * Asks to confirm deleting a user; the markup binds it to GestionarUsuarisViewModel, whose confirm command
+ * deletes and closes the window. Cancelling, or closing it otherwise, re-enables the main window.
  */
+using System;
 using System.Windows;
+using SyvaVo.ViewModels;
 
 namespace SyvaVo.Views.ChildWindows
 {
@@ -15,5 +18,15 @@ namespace SyvaVo.Views.ChildWindows
             InitializeComponent();
         }
 
+        private void Cancela_Click(object sender, RoutedEventArgs e)
+        {
+            Close();
+        }
+
+        // Tancar sense confirmar torna a habilitar la finestra principal.
+        private void Window_Closed(object sender, EventArgs e)
+        {
+            ((ViewModel)DataContext).ActiveWindow = true;
+        }
     }
 }

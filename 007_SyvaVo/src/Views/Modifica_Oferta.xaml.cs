@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace SyvaVo.Views
+{
+    public partial class Modifica_Oferta : Page
+    {
+        public Modifica_Oferta()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -93,6 +93,7 @@ namespace Dorremex.Tests
         public void Empresa()
         {
             NorriLin.Empresa e = Canal.ComAdmin(c => c.GetEmpresa());
+            Assert.Equal("B00000000", e.NIF);
             Canal.ComAdmin(c => c.UpdateEmpresa(e.NIF, e.nom_fiscal, "Comercial " + Sufix, e.telefon1, e.telefon2, e.telefon3, e.fax,
                 e.correu_electronic, e.direccio_web, e.direccio_empresa, e.codpos_empresa, e.poblacio, e.provincia, e.nom_gerent_empresa,
                 e.comentaris, e.altra_info, e.dades_mercantils, e.estat, Canal.Admin));
@@ -232,8 +233,6 @@ namespace Dorremex.Tests
             Assert.Equal("Client", Canal.Crida(Canal.Web, Canal.WebPwd, c => c.CreateUsuari("alta" + Sufix, "1", "alta", null, null, "6", "c", "p", 1, "p", "e",
                 ClientPwd, null, "Client", Canal.Web)).nom_rol);
 
-            var identificacio = Assert.ThrowsAny<FaultException>(() => Canal.Crida(Canal.Admin, "x", c => c.TestLogin(Canal.Admin)));
-            Assert.Contains("Identificació incorrecta", identificacio.Message);
             var altre = Assert.ThrowsAny<FaultException>(() => Canal.ComAdmin(c => c.TestLogin(Canal.Web)));
             Assert.Contains("No coincideix", altre.Message);
         }

@@ -11,6 +11,8 @@ if ! mysqladmin ping --silent 2>/dev/null; then
     for i in $(seq 1 60); do mysqladmin ping --silent 2>/dev/null && break; sleep 1; done
     mysqladmin ping --silent
 fi
+# MySql.Data 6.9 needs this old mode on MariaDB 10.11, also when the server was started by someone else
+mysql -e "SET GLOBAL old_mode='UTF8_IS_UTF8MB3,NO_NULL_COLLATION_IDS'"
 if [ "$1" = "--reset" ]; then mysql -e "DROP DATABASE IF EXISTS dorremex"; fi
 if ! mysql -e "USE dorremex" 2>/dev/null; then
     mysql -e "CREATE DATABASE dorremex CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci"

@@ -37,7 +37,7 @@ INSERT INTO `Cobrament` (`estat_cobrament`, `descripcio`, `actiu_cobrament`, `us
 
 INSERT INTO `TipusIVA` (`nom_IVA`, `percentatge`, `observacions`, `actiu_IVA`, `usuari_crea_IVA`, `usuari_mod_IVA`,
     `data_crea_IVA`, `data_mod_IVA`) VALUES
-('General', 21.00, NULL, 1, 'u00000001', 'u00000001', NOW(), NOW());
+('General', 0.21, NULL, 1, 'u00000001', 'u00000001', NOW(), NOW());
 
 INSERT INTO `Seccio` (`id_seccio`, `actiu_seccio`, `descripcio_seccio`, `usuari_crea_seccio`, `usuari_mod_seccio`,
     `data_crea_seccio`, `data_mod_seccio`) VALUES

@@ -23,8 +23,8 @@ namespace Dorremex.Tests
         private static readonly ResourceManager Configure = new ResourceManager("DalraTo.Configure", typeof(DalraTo.Strings).Assembly);
 
         /// <summary>
-        /// Fa una crida amb AsyncRunner (la instància va com a userState) dins d'un OperationContextScope amb les capçaleres
-        /// username/password, i n'espera la resposta
+        /// Fa una crida amb AsyncRunner (la instància va com a userState) i n'espera la resposta. Amb usuari, dins d'un
+        /// OperationContextScope amb les capçaleres username/password; sense, amb les que el client ja porti (InitClient)
         /// </summary>
         private static TArgs Crida<TArgs>(GestorDorremexClient client, string usuari, string pwd, Action<AsyncRunner<TArgs>> crida)
             where TArgs : AsyncCompletedEventArgs
@@ -38,16 +38,16 @@ namespace Dorremex.Tests
             SynchronizationContext.SetSynchronizationContext(null); // la resposta arriba en un altre fil
             try
             {
-                using (new OperationContextScope(client.InnerChannel))
-                {
-                    MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
-                    if (usuari != null)
+                if (usuari == null)
+                    runner.initiateCall();
+                else
+                    using (new OperationContextScope(client.InnerChannel))
                     {
+                        MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
                         headers.Add(MessageHeader.CreateHeader("username", "", usuari));
                         headers.Add(MessageHeader.CreateHeader("password", "", pwd));
+                        runner.initiateCall();
                     }
-                    runner.initiateCall();
-                }
             }
             finally
             {
@@ -55,6 +55,29 @@ namespace Dorremex.Tests
             }
             Assert.True(rebuda.WaitOne(TimeSpan.FromSeconds(60)), "sense resposta del servei");
             return resposta;
+        }
+
+        /// <summary>
+        /// Dona als tests el client que fan servir els view models
+        /// </summary>
+        private class VistaDeProva : DalraTo.ViewModels.ViewModel
+        {
+            public GestorDorremexClient Client() { return InitClient(); }
+        }
+
+        /// <summary>
+        /// Com PrincipalViewModel: l'id de l'usuari pel nom entrat, l'usuari llegit amb les capçaleres id/MD5, i l'usuari
+        /// identificat al SingletonLoggedUser
+        /// </summary>
+        private static DalraTo.Model.Usuari Identifica(GestorDorremexClient client, string nom, string pwd)
+        {
+            string id = Crida<GetIdUsuariCompletedEventArgs>(client, null, null, r => client.GetIdUsuariAsync(nom, r)).Result;
+            Usuari u = Crida<GetUsuariByNomCompletedEventArgs>(client, id, pwd, r => client.GetUsuariByNomAsync(nom, id, r)).Result;
+            DalraTo.Model.Usuari usuari = DalraTo.Model.Usuari.CreateUsuari(u.nom_usuari, u.NIF_usuari, u.nom_fiscal_usuari,
+                u.telefon1, u.telefon2, u.movil, u.direccio, u.poblacio, u.codpos, u.provincia, u.estat, u.pwd, u.observacions, u.nom_rol);
+            usuari.Id_usuari = u.id_usuari;
+            SingletonLoggedUser.Instance.LoggedUser = usuari;
+            return usuari;
         }
 
         private static string Md5(string text)
@@ -75,17 +98,9 @@ namespace Dorremex.Tests
         public void IdentificacioIRol()
         {
             GestorDorremexClient client = new GestorDorremexClient();
-            string pwd = MD5Core.GetHashString("dorremex");
-
-            // com PrincipalViewModel: l'id de l'usuari pel nom entrat, i l'usuari amb les capçaleres id/MD5
-            string id = Crida<GetIdUsuariCompletedEventArgs>(client, null, null, r => client.GetIdUsuariAsync("admin", r)).Result;
+            DalraTo.Model.Usuari usuari = Identifica(client, "admin", MD5Core.GetHashString("dorremex"));
+            string id = usuari.Id_usuari;
             Assert.Equal(Canal.Admin, id);
-            GetUsuariByNomCompletedEventArgs u = Crida<GetUsuariByNomCompletedEventArgs>(client, id, pwd,
-                r => client.GetUsuariByNomAsync("admin", id, r));
-            DalraTo.Model.Usuari usuari = DalraTo.Model.Usuari.CreateUsuari(u.Result.nom_usuari, u.Result.NIF_usuari, u.Result.nom_fiscal_usuari,
-                u.Result.telefon1, u.Result.telefon2, u.Result.movil, u.Result.direccio, u.Result.poblacio, u.Result.codpos,
-                u.Result.provincia, u.Result.estat, u.Result.pwd, u.Result.observacions, u.Result.nom_rol);
-            usuari.Id_usuari = u.Result.id_usuari;
             Assert.Equal("Administrador", usuari.Nom_rol);
 
             GetRolCompletedEventArgs rol = Crida<GetRolCompletedEventArgs>(client, null, null, r => client.GetRolAsync(usuari.Nom_rol, r));
@@ -107,19 +122,21 @@ namespace Dorremex.Tests
         [Fact]
         public void PaginesIContingutsDelCms()
         {
-            GestorDorremexClient client = new GestorDorremexClient();
-            string admin = Canal.Admin, pwd = Canal.AdminPwd;
+            // identificat l'administrador, les crides protegides porten les capçaleres que hi posa InitClient
+            Identifica(new GestorDorremexClient(), "admin", Canal.AdminPwd);
+            GestorDorremexClient client = new VistaDeProva().Client();
+            string admin = Canal.Admin;
 
             Continent caixa = Crida<GetContinentsCompletedEventArgs>(client, null, null, r => client.GetContinentsAsync(r)).Result
                 .Single(c => c.id_continent == "Caixa");
             Assert.Equal("ContentControl", caixa.observacions);
 
-            Pagina pagina = Crida<CreatePaginaCompletedEventArgs>(client, admin, pwd,
+            Pagina pagina = Crida<CreatePaginaCompletedEventArgs>(client, null, null,
                 r => client.CreatePaginaAsync(Configure.GetString("Exemple_titol"), Configure.GetString("Exemple_menu"), "", admin, r)).Result;
-            Crida<AsyncCompletedEventArgs>(client, admin, pwd, r => client.UpdatePaginaAsync(pagina.id_pagina, "Pàgina " + Sufix, "menu", "obs", admin, r));
-            Contingut contingut = Crida<CreateContingutCompletedEventArgs>(client, admin, pwd,
+            Crida<AsyncCompletedEventArgs>(client, null, null, r => client.UpdatePaginaAsync(pagina.id_pagina, "Pàgina " + Sufix, "menu", "obs", admin, r));
+            Contingut contingut = Crida<CreateContingutCompletedEventArgs>(client, null, null,
                 r => client.CreateContingutAsync(pagina.id_pagina, caixa.id_continent, Configure.GetString("Exemple_XAML"), "", admin, r)).Result;
-            Crida<AsyncCompletedEventArgs>(client, admin, pwd,
+            Crida<AsyncCompletedEventArgs>(client, null, null,
                 r => client.UpdateContingutAsync(contingut.id_contingut, pagina.id_pagina, caixa.id_continent, "Content=\"Hola\"", "obs", admin, r));
 
             Pagina llegida = Crida<GetPaginesCompletedEventArgs>(client, null, null, r => client.GetPaginesAsync(r)).Result
@@ -131,10 +148,10 @@ namespace Dorremex.Tests
             Assert.Equal("Content=\"Hola\"", llegit.xaml);
             Assert.Equal(pagina.id_pagina, llegit.id_pagina);
 
-            Crida<AsyncCompletedEventArgs>(client, admin, pwd, r => client.DeleteContingutAsync(contingut.id_contingut, pagina.id_pagina, admin, r));
+            Crida<AsyncCompletedEventArgs>(client, null, null, r => client.DeleteContingutAsync(contingut.id_contingut, pagina.id_pagina, admin, r));
             Assert.DoesNotContain(Crida<GetContingutsCompletedEventArgs>(client, null, null, r => client.GetContingutsAsync(r)).Result,
                 c => c.id_contingut == contingut.id_contingut);
-            Crida<AsyncCompletedEventArgs>(client, admin, pwd, r => client.DeletePaginaAsync(pagina.id_pagina, admin, r));
+            Crida<AsyncCompletedEventArgs>(client, null, null, r => client.DeletePaginaAsync(pagina.id_pagina, admin, r));
             Assert.DoesNotContain(Crida<GetPaginesCompletedEventArgs>(client, null, null, r => client.GetPaginesAsync(r)).Result,
                 p => p.id_pagina == pagina.id_pagina);
             client.Close();
@@ -145,7 +162,8 @@ namespace Dorremex.Tests
         {
             NorriLin.Recurs recurs = Canal.ComAdmin(c => c.CreateRecurs("web" + Sufix, "General", 20m, "General", 5, false, "recurs web", Canal.Admin));
             NorriLin.Oferta oferta = Canal.ComAdmin(c => c.CreateOferta(15m, recurs.id_recurs, 2, DateTime.Today, DateTime.Today.AddDays(3), Canal.Admin));
-            GestorDorremexClient client = new GestorDorremexClient();
+            SingletonLoggedUser.Instance.LoggedUser = null;
+            GestorDorremexClient client = new VistaDeProva().Client();
 
             // llistes de recursos i ofertes, passades al Model com fa GestionarRecursosViewModel
             Recurs rec = Crida<GetRecursosCompletedEventArgs>(client, null, null, r => client.GetRecursosAsync(r)).Result
@@ -153,7 +171,7 @@ namespace Dorremex.Tests
             DalraTo.Model.Recurs r1 = DalraTo.Model.Recurs.CreateRecurs(rec.id_recurs, rec.id_seccio, rec.preu, rec.nom_IVA, rec.quantitat, rec.disponibilitat_controlable, rec.descripcio);
             r1.Percentatge_IVA = rec.TipusIVA.percentatge;
             Assert.Equal(20m, r1.Preu);
-            Assert.Equal(21m, r1.Percentatge_IVA);
+            Assert.Equal(0.21m, r1.Percentatge_IVA);
             DalraTo.Model.Oferta o1 = Crida<GetOfertesCompletedEventArgs>(client, null, null, r => client.GetOfertesAsync(r)).Result
                 .Where(x => x.id_oferta == oferta.id_oferta)
                 .Select(x => DalraTo.Model.Oferta.CreateOferta(x.id_oferta, x.import_unitari, x.id_recurs, x.quantitat_ofertada, x.data_inici_oferta, x.data_fi_oferta, x.descripcio))
@@ -169,18 +187,22 @@ namespace Dorremex.Tests
             Assert.Equal("Client", nou.nom_rol);
             string id = nou.id_usuari;
 
-            // reserva: cap factura oberta, se'n crea una i s'hi afegeix el recurs
-            Assert.Empty(Crida<GetFacturesByUsuariCompletedEventArgs>(client, id, clientPwd, r => client.GetFacturesByUsuariAsync(id, id, r)).Result);
-            Factura factura = Crida<CreateFacturaCompletedEventArgs>(client, id, clientPwd,
-                r => client.CreateFacturaAsync(id, "Obert", DateTime.Now, "", 0, true, id, r)).Result;
-            Recurs_facturat linia = Crida<CreateRecursFacturatCompletedEventArgs>(client, id, clientPwd,
+            // reserva, identificat el nou usuari i amb clients d'InitClient: cap factura oberta, se'n crea una i s'hi afegeix el recurs
+            Identifica(client, "web" + Sufix, clientPwd);
+            client = new VistaDeProva().Client();
+            Assert.Empty(Crida<GetFacturesByUsuariCompletedEventArgs>(client, null, null, r => client.GetFacturesByUsuariAsync(id, id, r)).Result);
+            Factura factura = Crida<CreateFacturaCompletedEventArgs>(client, null, null,
+                r => client.CreateFacturaAsync(id, "Comptat", DateTime.Now, "", 0, true, id, r)).Result;
+            Assert.Equal(id, factura.usuari_factura);
+            client = new VistaDeProva().Client();
+            Recurs_facturat linia = Crida<CreateRecursFacturatCompletedEventArgs>(client, null, null,
                 r => client.CreateRecursFacturatAsync(factura.id_factura, recurs.id_recurs, 2, DateTime.Now, DateTime.Now.AddHours(1), id, r)).Result;
             Assert.Equal(20m, linia.import);
             // un recurs que no existeix: el servei respon amb l'ErrorDataContract
-            CreateRecursFacturatCompletedEventArgs refusada = Crida<CreateRecursFacturatCompletedEventArgs>(client, id, clientPwd,
+            CreateRecursFacturatCompletedEventArgs refusada = Crida<CreateRecursFacturatCompletedEventArgs>(client, null, null,
                 r => client.CreateRecursFacturatAsync(factura.id_factura, "no" + Sufix, 1, DateTime.Now, DateTime.Now, id, r));
             Assert.Equal("No es troba identificador del recurs", Assert.IsType<FaultException<ErrorDataContract>>(refusada.Error).Detail.Detail);
-            Factura oberta = Crida<GetFacturesByUsuariCompletedEventArgs>(client, id, clientPwd, r => client.GetFacturesByUsuariAsync(id, id, r)).Result.Single();
+            Factura oberta = Crida<GetFacturesByUsuariCompletedEventArgs>(client, null, null, r => client.GetFacturesByUsuariAsync(id, id, r)).Result.Single();
             Assert.Equal(factura.id_factura, oberta.id_factura);
             Assert.True(oberta.modificable);
             client.Close();

@@ -240,7 +240,7 @@ namespace Dorremex.Tests
         [Fact]
         public void LiniesDeFactura()
         {
-            Canal.ComAdmin(c => c.CreateTipusIVA("ivalin" + Sufix, 10m, null, Canal.Admin));
+            Canal.ComAdmin(c => c.CreateTipusIVA("ivalin" + Sufix, 0.10m, null, Canal.Admin));
             Recurs r = Canal.ComAdmin(c => c.CreateRecurs("reclin" + Sufix, "General", 40m, "ivalin" + Sufix, 5, false, null, Canal.Admin));
             Oferta o = Canal.ComAdmin(c => c.CreateOferta(30m, r.id_recurs, 2, DateTime.Today, DateTime.Today.AddDays(2), Canal.Admin));
             Factura f = Canal.ComAdmin(c => c.CreateFactura(Canal.Admin, "Obert", DateTime.Today, null, 0m, true, Canal.Admin));
@@ -248,10 +248,10 @@ namespace Dorremex.Tests
             // el preu surt de l'oferta o del recurs, i l'IVA del TipusIVA del recurs
             Oferta_facturada of = Canal.ComAdmin(c => c.CreateOfertaFacturada(f.id_factura, o.id_oferta, 2, DateTime.Today, DateTime.Today.AddDays(1), Canal.Admin));
             Assert.Equal(30m, of.import);
-            Assert.Equal(10m, of.percentatge_IVA);
+            Assert.Equal(0.10m, of.percentatge_IVA);
             Recurs_facturat rf = Canal.ComAdmin(c => c.CreateRecursFacturat(f.id_factura, r.id_recurs, 3, DateTime.Today, DateTime.Today.AddDays(1), Canal.Admin));
             Assert.Equal(40m, rf.import);
-            Assert.Equal(10m, rf.percentatge_IVA);
+            Assert.Equal(0.10m, rf.percentatge_IVA);
 
             Assert.Single(Canal.ComAdmin(c => c.GetOfertesFacturadesByFactura(f.id_factura)));
             Assert.Single(Canal.ComAdmin(c => c.GetOfertesFacturadesByOferta(o.id_oferta)));
@@ -262,16 +262,16 @@ namespace Dorremex.Tests
             Assert.Contains(Canal.ComAdmin(c => c.GetRecursosFacturats()), x => x.id_factura == f.id_factura);
 
             // en modificar, el preu i l'IVA es tornen a prendre dels actuals
-            Canal.ComAdmin(c => c.UpdateTipusIVA("ivalin" + Sufix, 21m, null, Canal.Admin));
+            Canal.ComAdmin(c => c.UpdateTipusIVA("ivalin" + Sufix, 0.21m, null, Canal.Admin));
             Canal.ComAdmin(c => c.UpdateOferta(o.id_oferta, 35m, r.id_recurs, 2, DateTime.Today, DateTime.Today.AddDays(2), Canal.Admin));
             Canal.ComAdmin(c => c.UpdateOfertaFacturada(f.id_factura, o.id_oferta, 4, DateTime.Today, DateTime.Today.AddDays(1), Canal.Admin));
             of = Canal.ComAdmin(c => c.GetOfertaFacturada(f.id_factura, o.id_oferta));
             Assert.Equal(35m, of.import);
-            Assert.Equal(21m, of.percentatge_IVA);
+            Assert.Equal(0.21m, of.percentatge_IVA);
             Assert.Equal(4, of.quantitat);
             Canal.ComAdmin(c => c.UpdateRecursFacturat(f.id_factura, r.id_recurs, 1, DateTime.Today, DateTime.Today.AddDays(1), Canal.Admin));
             rf = Canal.ComAdmin(c => c.GetRecursFacturat(f.id_factura, r.id_recurs));
-            Assert.Equal(21m, rf.percentatge_IVA);
+            Assert.Equal(0.21m, rf.percentatge_IVA);
             Assert.Equal(1, rf.quantitat);
 
             Canal.ComAdmin(c => c.DeleteOfertaFacturada(f.id_factura, o.id_oferta, Canal.Admin));

@@ -161,6 +161,9 @@ namespace Dorremex.Tests
             Recurs_facturat llegit = Recurs_facturat.GetInstancia(f.Id_factura, r.Id_recurs);
             Assert.Equal(2, llegit.Quantitat);
             Assert.Equal(r.Preu, llegit.Import);
+            // l'IVA General es compta com a fracció: el total que mostra la factura és preu × quantitat × 1,21
+            Assert.Equal(0.21M, llegit.Percentatge_IVA);
+            Assert.Equal(r.Preu * 2 * 1.21M, llegit.Import_total);
             Assert.Contains(f.Recursos_facturats, x => x.Id_recurs == r.Id_recurs);
             Recurs_facturat.Remove(f.Id_factura, r.Id_recurs);
             Assert.Empty(Recurs_facturat.GetInstanciesByFactura(f.Id_factura));

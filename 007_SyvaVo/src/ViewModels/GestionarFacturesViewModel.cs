@@ -238,6 +238,7 @@ namespace SyvaVo.ViewModels
              ConfirmaElimRecursFacturatCommand = new DelegateCommand(ConfirmaElimRecurs, CanElimRecurs);
              ImprimirCommand = new DelegateCommand(Imprimir);
              ElimRecurs_facturatCommand = new DelegateCommand<Recurs_facturat>(ElimRecurs_facturat, rf => CanModifyFactura());
+             RadioButtonChangedCommand = new DelegateCommand(RadioButtonChanged);
             this.messageBus = messageBus;
         }
 

@@ -1,7 +1,11 @@
 using System;
 using System.ComponentModel;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
 using Microsoft.Practices.Prism.Events;
 using DalraTo.GestorDorremex;
+using DalraTo.Tools;
+using Usuari = DalraTo.Model.Usuari;
 
 namespace DalraTo.ViewModels
 {
@@ -41,11 +45,22 @@ namespace DalraTo.ViewModels
         }
 
         /// <summary>
-        /// Nova instància del client del servei (endpoint de ServiceReferences.ClientConfig).
+        /// Nova instància del client del servei (endpoint de ServiceReferences.ClientConfig). Si hi ha un usuari
+        /// identificat, s'obre un context sobre el canal del client amb les seves capçaleres username/password,
+        /// com fa PrincipalViewModel.TestLoggedUser.
         /// </summary>
         protected GestorDorremexClient InitClient()
         {
-            return new GestorDorremexClient();
+            GestorDorremexClient client = new GestorDorremexClient();
+            Usuari usuari = SingletonLoggedUser.Instance.LoggedUser;
+            if (usuari != null)
+            {
+                OperationContextScope scope = new OperationContextScope(client.InnerChannel);
+                MessageHeaders messageHeaders = OperationContext.Current.OutgoingMessageHeaders;
+                messageHeaders.Add(MessageHeader.CreateHeader("username", "", usuari.Id_usuari));
+                messageHeaders.Add(MessageHeader.CreateHeader("password", "", usuari.Pwd));
+            }
+            return client;
         }
 
         public event PropertyChangedEventHandler PropertyChanged;

@@ -1,5 +1,6 @@
 /*
- * A bare WPF window that only loads its XAML markup when it is constructed.
+ * Asks to confirm deleting an offer; the markup binds it to GestionarOfertesViewModel, whose confirm command
+ * deletes and closes the window. Cancelling, or closing it otherwise, re-enables the main window.
  */
 using System;
 using System.Windows;

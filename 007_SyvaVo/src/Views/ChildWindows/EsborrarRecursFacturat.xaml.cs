@@ -1,5 +1,7 @@
 /*
- * A bare WPF window that only loads its XAML markup when it is constructed.
+ * Asks to confirm removing a resource from an invoice; the markup binds it to GestionarFacturesViewModel, whose
+ * confirm command deletes the invoice line and closes the window. Cancelling, or closing it otherwise,
+ * re-enables the main window.
  */
 using System;
 using System.Windows;

@@ -39,27 +39,30 @@ namespace NorriLin
             get
             {
                 dorremexEntities context = null;
-                if (HttpContext.Current != null && HttpContext.Current.Session!=null)
+                lock (LListaContextDades)
                 {
-                    if (LListaContextDades.ContainsKey(HttpContext.Current.Session.SessionID))
-                        context = LListaContextDades[HttpContext.Current.Session.SessionID];
+                    if (HttpContext.Current != null && HttpContext.Current.Session!=null)
+                    {
+                        if (LListaContextDades.ContainsKey(HttpContext.Current.Session.SessionID))
+                            context = LListaContextDades[HttpContext.Current.Session.SessionID];
+                        else
+                        {
+                            context = CrearContextDades();
+                            LListaContextDades.Add(HttpContext.Current.Session.SessionID, context);
+                        }
+
+                    }
                     else
                     {
-                        context = CrearContextDades();
-                        LListaContextDades.Add(HttpContext.Current.Session.SessionID, context);
-                    }
+                        if (LListaContextDades.ContainsKey("AppliWin"))
+                            context = LListaContextDades["AppliWin"];
+                        else
+                        {
+                            context = CrearContextDades();
+                            LListaContextDades.Add("AppliWin", context);
+                        }
 
-                }
-                else
-                {
-                    if (LListaContextDades.ContainsKey("AppliWin"))
-                        context = LListaContextDades["AppliWin"];
-                    else
-                    {
-                        context = CrearContextDades();
-                        LListaContextDades.Add("AppliWin", context);
                     }
-
                 }
                 return context;
             }
@@ -67,8 +70,11 @@ namespace NorriLin
 
         public static void BorrarContext(String aIdContextoDatos)
         {
-            if (LListaContextDades.ContainsKey(aIdContextoDatos))
-                LListaContextDades.Remove(aIdContextoDatos);
+            lock (LListaContextDades)
+            {
+                if (LListaContextDades.ContainsKey(aIdContextoDatos))
+                    LListaContextDades.Remove(aIdContextoDatos);
+            }
         }
 
         public static void Registrar()

@@ -91,7 +91,7 @@ namespace NorriLin
         {
             return new Oferta()
             {
-                id_oferta = "o" + (GetInstancies().Count + 1).ToString("D8"),
+                id_oferta = "o" + (GetInstancies().Select(o => { int n; return o.id_oferta != null && o.id_oferta.Length > 1 && int.TryParse(o.id_oferta.Substring(1), out n) ? n : 0; }).DefaultIfEmpty(0).Max() + 1).ToString("D8"),
                 import_unitari = import_unitari,
                 id_recurs = id_recurs,
                 quantitat_ofertada = quantitat_ofertada,

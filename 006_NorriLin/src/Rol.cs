@@ -16,7 +16,7 @@ namespace NorriLin
                 reserva = dretReserva, recurs = dretRecurs, seccio = dretSeccio, oferta = dretOferta, factura = dretFactura, factura_forana = dretFacturaForana, cobrament = dretCobrament,
                 tipus_IVA = dretIVA, pagina = dretPagina, continent = dretContinent, contingut = dretContingut, actiu_rol = true,
                 usuari_crea_rol = usuari_crea, usuari_mod_rol = usuari_crea, data_crea_rol = DateTime.Now, data_mod_rol = DateTime.Now,
-                acces_escriptori = false, rol1 = dretRol,
+                acces_escriptori = acces_escriptori, rol1 = dretRol,
             };
 
             return oRol;

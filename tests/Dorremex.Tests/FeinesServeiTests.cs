@@ -76,6 +76,7 @@ namespace Dorremex.Tests
             string nom = "rol" + Sufix;
             Rol r = Canal.ComAdmin(c => c.CreateRol(nom, true, false, "100", "110", "000", "100", "000", "000", "000", "110", "000", "000", "000", "000", "000", "000", Canal.Admin));
             Assert.Equal("100", r.rol1);
+            Assert.True(r.acces_escriptori);
             Assert.Contains(nom, Canal.ComAdmin(c => c.GetNomRols()));
             Assert.Contains(Canal.ComAdmin(c => c.GetRols()), x => x.nom_rol == nom);
 

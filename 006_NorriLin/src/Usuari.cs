@@ -1048,9 +1048,14 @@ namespace NorriLin
         public static Usuari CreateUsuari(string nom, string NIF, string nom_fiscal, string telefon1, string telefon2, string movil, string direccio, string poblacio, int codpos, string provincia, string estat, string pwd, string observacions, string nom_rol, string usuari_crea_usuari)
         {
             // Afegim una nova instància i mirem de no repetir clau principal
+            int num = Usuari.GetInstancies().Count + 1;
+            while (Usuari.GetInstancia("u" + num.ToString("D8")) != null)
+            {
+                num++;
+            }
             return new Usuari
             {
-                id_usuari = "u" + (Usuari.GetInstancies().Count + 1).ToString("D8"),
+                id_usuari = "u" + num.ToString("D8"),
                 nom_usuari = nom,
                 NIF_usuari = NIF,
                 nom_fiscal_usuari = nom_fiscal,

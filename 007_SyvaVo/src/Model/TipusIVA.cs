@@ -56,13 +56,15 @@ namespace SyvaVo.Model
         private static ObservableCollection<TipusIVA> initInstancies()
         {
             ObservableCollection<TipusIVA> l = new ObservableCollection<TipusIVA>();
-            GestorDorremexClient client = new GestorDorremexClient();
-            var scope = new OperationContextScope(client.InnerChannel);
-            var headers = OperationContext.Current.OutgoingMessageHeaders;
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
-            foreach (var tiva in client.GetTipusIVA())
-                l.Add(CreateTipusIVA(tiva.nom_IVA, tiva.percentatge, tiva.observacions));
+            using (GestorDorremexClient client = new GestorDorremexClient())
+            using (var scope = new OperationContextScope(client.InnerChannel))
+            {
+                var headers = OperationContext.Current.OutgoingMessageHeaders;
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                foreach (var tiva in client.GetTipusIVA())
+                    l.Add(CreateTipusIVA(tiva.nom_IVA, tiva.percentatge, tiva.observacions));
+            }
             
             return l;
         }
@@ -80,13 +82,15 @@ namespace SyvaVo.Model
         /// <returns>TipusIVA</returns>
         public static TipusIVA GetInstancia(string id)
         {
-            GestorDorremexClient client = new GestorDorremexClient();
-            var scope = new OperationContextScope(client.InnerChannel);
-            var headers = OperationContext.Current.OutgoingMessageHeaders;
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
-            var iva = client.GetOneTipusIVA(id);
-            return CreateTipusIVA(iva.nom_IVA, iva.percentatge, iva.observacions);           
+            using (GestorDorremexClient client = new GestorDorremexClient())
+            using (var scope = new OperationContextScope(client.InnerChannel))
+            {
+                var headers = OperationContext.Current.OutgoingMessageHeaders;
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                var iva = client.GetOneTipusIVA(id);
+                return CreateTipusIVA(iva.nom_IVA, iva.percentatge, iva.observacions);           
+            }
         }
         /// <summary>
         /// Mètode que crea una instancia de la classe TipusIVA amb els valors introduits com a paràmetres
@@ -108,33 +112,39 @@ namespace SyvaVo.Model
 
         public static void Insert (TipusIVA iva)
         {
-            GestorDorremexClient client = new GestorDorremexClient();
-            var scope = new OperationContextScope(client.InnerChannel);
-            var headers = OperationContext.Current.OutgoingMessageHeaders;
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
-            client.CreateTipusIVA(iva.Nom_IVA, iva.Percentatge, iva.Descripcio, SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+            using (GestorDorremexClient client = new GestorDorremexClient())
+            using (var scope = new OperationContextScope(client.InnerChannel))
+            {
+                var headers = OperationContext.Current.OutgoingMessageHeaders;
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                client.CreateTipusIVA(iva.Nom_IVA, iva.Percentatge, iva.Descripcio, SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+            }
         }
 
 
         public static void Update (TipusIVA iva)
         {
-            GestorDorremexClient client = new GestorDorremexClient();
-            var scope = new OperationContextScope(client.InnerChannel);
-            var headers = OperationContext.Current.OutgoingMessageHeaders;
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
-            client.UpdateTipusIVA(iva.Nom_IVA, iva.Percentatge, iva.Descripcio, SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+            using (GestorDorremexClient client = new GestorDorremexClient())
+            using (var scope = new OperationContextScope(client.InnerChannel))
+            {
+                var headers = OperationContext.Current.OutgoingMessageHeaders;
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                client.UpdateTipusIVA(iva.Nom_IVA, iva.Percentatge, iva.Descripcio, SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+            }
         }
 
         public static void Remove (string nom_iva)
         {
-            GestorDorremexClient client = new GestorDorremexClient();
-            var scope = new OperationContextScope(client.InnerChannel);
-            var headers = OperationContext.Current.OutgoingMessageHeaders;
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
-            client.DeleteTipusIVA(nom_iva, SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+            using (GestorDorremexClient client = new GestorDorremexClient())
+            using (var scope = new OperationContextScope(client.InnerChannel))
+            {
+                var headers = OperationContext.Current.OutgoingMessageHeaders;
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                client.DeleteTipusIVA(nom_iva, SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+            }
         }
 
 

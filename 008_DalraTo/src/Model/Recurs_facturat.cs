@@ -29,6 +29,7 @@ namespace DalraTo.Model
             {
                 import = value;
                 OnPropertyChanged("Import");
+                OnPropertyChanged("Import_total");
             }
         }
         private int quantitat = 0;

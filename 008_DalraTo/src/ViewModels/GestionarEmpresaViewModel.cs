@@ -29,7 +29,7 @@ namespace DalraTo.ViewModels
                     {
                         if (e.Error != null)
                         {
-                            MessageBox.Show(Strings.Actualizacio_fallida + e.Error.Message);
+                            MessageBox.Show((e.Error is FaultException ? Strings.Actualizacio_fallida : Strings.Error_desconegut) + e.Error.Message);
                             return;
                         }
                         EmpresaAModificar = Model.Empresa.CreateEmpresa(e.Result.NIF, e.Result.nom_fiscal, e.Result.nom_comercial, e.Result.telefon1, e.Result.telefon2, e.Result.telefon3, e.Result.fax, e.Result.correu_electronic, e.Result.direccio_web, e.Result.direccio_empresa, e.Result.codpos_empresa, e.Result.poblacio, e.Result.provincia, e.Result.nom_gerent_empresa, e.Result.comentaris, e.Result.altra_info, e.Result.dades_mercantils, e.Result.estat);

@@ -561,9 +561,12 @@ namespace NorriLin
             string usuari_crea_factura)
         {
 
+            int num = GetInstancies().Count + 1;
+            while (GetInstancia("f" + num.ToString("D8")) != null)
+                num++;
             return new Factura
             {
-                id_factura = "f" + (GetInstancies().Count+1).ToString("D8"),//Id_Factura
+                id_factura = "f" + num.ToString("D8"),//Id_Factura
                 usuari_factura = client, //Client final
                 estat_cobrament = estat_cobrament,//Obert, deutor, cobrat
                 modificable = modificable,

@@ -84,6 +84,7 @@ namespace SyvaVo.Model
             {
                 import = value;
                 OnPropertyChanged("Import");
+                OnPropertyChanged("Import_total");
             }
         }
         /// <summary>

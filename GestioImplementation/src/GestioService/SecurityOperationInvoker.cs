@@ -38,7 +38,7 @@ namespace GestioService
                 throw new FaultException<InvalidOperationException>(new InvalidOperationException("Identificació incorrecta"), new FaultReason("Identificació incorrecta"));
 
             // ARA COMPROVAREM QUE COINCIDEIX L'USUARI EN ELS PARÀMETRES D'ENTRADA DE L'ÚLTIM MÈTODE I L'USUARI REGISTRAT
-            bool match = inputs != null && inputs.Length > 0 && inputs[inputs.Length - 1] is string && ((string)inputs[inputs.Length - 1]).Equals(username);
+            bool match = inputs != null && inputs.Length > 0 && username.Equals(inputs[inputs.Length - 1]);
             if (!match)
                 throw new FaultException<InvalidOperationException>(new InvalidOperationException("No coincideix l'usuari registrat i l'usuari que registra la funció"),
                     new FaultReason("No coincideix l'usuari registrat i l'usuari que registra la funció"));

@@ -107,8 +107,10 @@ namespace Dorremex.Tests
         [Fact]
         public void Recurs_CreaModificaEsborra()
         {
+            OperationContext abans = OperationContext.Current;
             Recurs r = NouRecurs("Rc" + u);
             Assert.Equal(10.00M, r.Preu);
+            Assert.Contains(r.Id_recurs, Recurs.GetNomInstancies());
             Assert.Equal(TipusIVA.GetInstancia("General").Percentatge, r.Percentatge_IVA);
             Assert.Contains(Recurs.GetInstancies(), x => x.Id_recurs == r.Id_recurs && x.Id_seccio == "General");
             r.Preu = 12.50M;
@@ -116,11 +118,14 @@ namespace Dorremex.Tests
             Assert.Equal(12.50M, Recurs.GetInstancia(r.Id_recurs).Preu);
             Recurs.Remove(r.Id_recurs);
             Assert.DoesNotContain(Recurs.GetInstancies(), x => x.Id_recurs == r.Id_recurs);
+            // cada crida tanca el seu client i torna el context d'operació com el trobà
+            Assert.Same(abans, OperationContext.Current);
         }
 
         [Fact]
         public void Oferta_CreaModificaEsborra()
         {
+            OperationContext abans = OperationContext.Current;
             Recurs r = NouRecurs("Ro" + u);
             DateTime inici = DateTime.Today;
             Oferta o = Oferta.CreateOferta(null, 8.00M, r.Id_recurs, 3, inici, inici.AddYears(1), "");
@@ -132,6 +137,7 @@ namespace Dorremex.Tests
             Assert.Equal(4, Oferta.GetInstancies(r.Id_recurs).Single(x => x.Id_oferta == o.Id_oferta).Quantitat_ofertada);
             Oferta.Remove(o.Id_oferta);
             Assert.DoesNotContain(Oferta.GetInstancies(), x => x.Id_oferta == o.Id_oferta);
+            Assert.Same(abans, OperationContext.Current);
         }
 
         [Fact]

@@ -94,16 +94,18 @@ namespace SyvaVo.Model
         public static ObservableCollection<Oferta> GetInstancies()
         {
             ObservableCollection<Oferta> lofertes = new ObservableCollection<Oferta>();
-            GestorDorremexClient client = new GestorDorremexClient();
-            var scope = new OperationContextScope(client.InnerChannel);
-            var headers = OperationContext.Current.OutgoingMessageHeaders;
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+            using (GestorDorremexClient client = new GestorDorremexClient())
+            using (var scope = new OperationContextScope(client.InnerChannel))
+            {
+                var headers = OperationContext.Current.OutgoingMessageHeaders;
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
         
-            foreach (var oferta in client.GetOfertes())
-                lofertes.Add(CreateOferta(oferta.id_oferta,oferta.import_unitari, oferta.id_recurs, oferta.quantitat_ofertada, oferta.data_inici_oferta, oferta.data_fi_oferta, oferta.descripcio));
+                foreach (var oferta in client.GetOfertes())
+                    lofertes.Add(CreateOferta(oferta.id_oferta,oferta.import_unitari, oferta.id_recurs, oferta.quantitat_ofertada, oferta.data_inici_oferta, oferta.data_fi_oferta, oferta.descripcio));
 
-            return lofertes;
+                return lofertes;
+            }
         }
 
         /// <summary>
@@ -114,16 +116,18 @@ namespace SyvaVo.Model
         public static ObservableCollection<Oferta> GetInstancies(string id_recurs)
         {
             ObservableCollection<Oferta> lofertes = new ObservableCollection<Oferta>();
-            GestorDorremexClient client = new GestorDorremexClient();
-            var scope = new OperationContextScope(client.InnerChannel);
-            var headers = OperationContext.Current.OutgoingMessageHeaders;
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+            using (GestorDorremexClient client = new GestorDorremexClient())
+            using (var scope = new OperationContextScope(client.InnerChannel))
+            {
+                var headers = OperationContext.Current.OutgoingMessageHeaders;
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
            
-            foreach (var oferta in client.GetOfertesByRecurs(id_recurs))
-                lofertes.Add(CreateOferta(oferta.id_oferta, oferta.import_unitari, oferta.id_recurs, oferta.quantitat_ofertada, oferta.data_inici_oferta, oferta.data_fi_oferta, oferta.descripcio));
+                foreach (var oferta in client.GetOfertesByRecurs(id_recurs))
+                    lofertes.Add(CreateOferta(oferta.id_oferta, oferta.import_unitari, oferta.id_recurs, oferta.quantitat_ofertada, oferta.data_inici_oferta, oferta.data_fi_oferta, oferta.descripcio));
 
-            return lofertes;
+                return lofertes;
+            }
         }
 
         /// <summary>
@@ -133,13 +137,15 @@ namespace SyvaVo.Model
         /// <returns>Oferta</returns>
         public static Oferta GetInstancia(string id)
         {
-            GestorDorremexClient client = new GestorDorremexClient();
-            var scope = new OperationContextScope(client.InnerChannel);
-            var headers = OperationContext.Current.OutgoingMessageHeaders;
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
-            var oferta =  client.GetOferta(id);
-            return CreateOferta(oferta.id_oferta, oferta.import_unitari, oferta.id_recurs, oferta.quantitat_ofertada, oferta.data_inici_oferta, oferta.data_fi_oferta, oferta.descripcio); 
+            using (GestorDorremexClient client = new GestorDorremexClient())
+            using (var scope = new OperationContextScope(client.InnerChannel))
+            {
+                var headers = OperationContext.Current.OutgoingMessageHeaders;
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                var oferta =  client.GetOferta(id);
+                return CreateOferta(oferta.id_oferta, oferta.import_unitari, oferta.id_recurs, oferta.quantitat_ofertada, oferta.data_inici_oferta, oferta.data_fi_oferta, oferta.descripcio); 
+            }
         }
 
         /// <summary>
@@ -168,13 +174,15 @@ namespace SyvaVo.Model
         /// <returns>String amb el identificador de la oferta creada</returns>
         public static string Insert(Oferta oferta)
         {
-            GestorDorremexClient client = new GestorDorremexClient();
-            var scope = new OperationContextScope(client.InnerChannel);
-            var headers = OperationContext.Current.OutgoingMessageHeaders;
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));           
-            return client.CreateOferta(oferta.Import_unitari, oferta.Id_recurs, oferta.Quantitat_ofertada, oferta.Data_inici_oferta, oferta.Data_fi_oferta,
-                                                    SingletonLoggedUser.Instance.LoggedUser.Id_usuari).id_oferta;           
+            using (GestorDorremexClient client = new GestorDorremexClient())
+            using (var scope = new OperationContextScope(client.InnerChannel))
+            {
+                var headers = OperationContext.Current.OutgoingMessageHeaders;
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));           
+                return client.CreateOferta(oferta.Import_unitari, oferta.Id_recurs, oferta.Quantitat_ofertada, oferta.Data_inici_oferta, oferta.Data_fi_oferta,
+                                                        SingletonLoggedUser.Instance.LoggedUser.Id_usuari).id_oferta;           
+            }
         }
 
         /// <summary>
@@ -183,12 +191,14 @@ namespace SyvaVo.Model
         /// <param name="id_oferta">String amb el identificador de la oferta</param>
         public static void Remove(string id_oferta)
         {
-            GestorDorremexClient client = new GestorDorremexClient();
-            var scope = new OperationContextScope(client.InnerChannel);
-            var headers = OperationContext.Current.OutgoingMessageHeaders;
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
-            client.DeleteOferta(id_oferta, SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+            using (GestorDorremexClient client = new GestorDorremexClient())
+            using (var scope = new OperationContextScope(client.InnerChannel))
+            {
+                var headers = OperationContext.Current.OutgoingMessageHeaders;
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                client.DeleteOferta(id_oferta, SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+            }
         }
 
         /// <summary>
@@ -197,12 +207,14 @@ namespace SyvaVo.Model
         /// <param name="oferta">Oferta</param>
         public static void Update(Oferta oferta)
         {
-            GestorDorremexClient client = new GestorDorremexClient();
-            var scope = new OperationContextScope(client.InnerChannel);
-            var headers = OperationContext.Current.OutgoingMessageHeaders;
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
-            client.UpdateOferta(oferta.Id_oferta, oferta.Import_unitari, oferta.Id_recurs, oferta.Quantitat_ofertada, oferta.Data_inici_oferta, oferta.Data_fi_oferta, SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+            using (GestorDorremexClient client = new GestorDorremexClient())
+            using (var scope = new OperationContextScope(client.InnerChannel))
+            {
+                var headers = OperationContext.Current.OutgoingMessageHeaders;
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                client.UpdateOferta(oferta.Id_oferta, oferta.Import_unitari, oferta.Id_recurs, oferta.Quantitat_ofertada, oferta.Data_inici_oferta, oferta.Data_fi_oferta, SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+            }
         }
 
         /// <summary>

@@ -121,18 +121,19 @@ namespace SyvaVo.Model
         {
             ObservableCollection<Recurs> recursos = new ObservableCollection<Recurs>();
 
-            GestorDorremexClient gestor = new GestorDorremexClient();
-            OperationContextScope scope = new OperationContextScope(gestor.InnerChannel);
-            MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
+            using (GestorDorremexClient gestor = new GestorDorremexClient())
+            using (OperationContextScope scope = new OperationContextScope(gestor.InnerChannel))
+            {
+                MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
 
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
 
-            foreach (GestorDorremex.Recurs r in gestor.GetRecursos())
-                recursos.Add(CreateRecurs(r.id_recurs, r.id_seccio, r.preu, r.nom_IVA, r.quantitat, r.disponibilitat_controlable, r.descripcio));
+                foreach (GestorDorremex.Recurs r in gestor.GetRecursos())
+                    recursos.Add(CreateRecurs(r.id_recurs, r.id_seccio, r.preu, r.nom_IVA, r.quantitat, r.disponibilitat_controlable, r.descripcio));
 
-            return recursos;
-
+                return recursos;
+            }
         }
 
         //Mètodes que permet obtenir instàncies de recursos d'una seccio en concret des de la base de dades.
@@ -143,17 +144,19 @@ namespace SyvaVo.Model
 
                 ObservableCollection<Recurs> recursos = new ObservableCollection<Recurs>();
 
-                GestorDorremexClient gestor = new GestorDorremexClient();
-                OperationContextScope scope = new OperationContextScope(gestor.InnerChannel);
-                MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
+                using (GestorDorremexClient gestor = new GestorDorremexClient())
+                using (OperationContextScope scope = new OperationContextScope(gestor.InnerChannel))
+                {
+                    MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
 
-                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                    headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                    headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
 
-                foreach (GestorDorremex.Recurs r in gestor.GetRecursosBySeccio(id_seccio))
-                    recursos.Add(CreateRecurs(r.id_recurs, r.id_seccio, r.preu, r.nom_IVA, r.quantitat, r.disponibilitat_controlable, r.descripcio));
+                    foreach (GestorDorremex.Recurs r in gestor.GetRecursosBySeccio(id_seccio))
+                        recursos.Add(CreateRecurs(r.id_recurs, r.id_seccio, r.preu, r.nom_IVA, r.quantitat, r.disponibilitat_controlable, r.descripcio));
 
-                return recursos;
+                    return recursos;
+                }
             }
             catch (Exception)
             {
@@ -166,28 +169,32 @@ namespace SyvaVo.Model
         // Mètode que retorna els noms dels recursos.
         public static ObservableCollection<string> GetNomInstancies()
         {
-            GestorDorremexClient gestor = new GestorDorremexClient();
-            OperationContextScope scope = new OperationContextScope(gestor.InnerChannel);
-            MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
+            using (GestorDorremexClient gestor = new GestorDorremexClient())
+            using (OperationContextScope scope = new OperationContextScope(gestor.InnerChannel))
+            {
+                MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
 
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
 
-            return new ObservableCollection<string>(gestor.GetNomRecursos());
+                return new ObservableCollection<string>(gestor.GetNomRecursos());
+            }
         }
 
         // Mètode que retorna una instància de la classe Recurs donat l'identificador del recurs que volem que ens retorni.
         public static Recurs GetInstancia(string id)
         {
-            GestorDorremexClient gestor = new GestorDorremexClient();
-            OperationContextScope scope = new OperationContextScope(gestor.InnerChannel);
-            MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+            using (GestorDorremexClient gestor = new GestorDorremexClient())
+            using (OperationContextScope scope = new OperationContextScope(gestor.InnerChannel))
+            {
+                MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
 
 
-            var i = gestor.GetRecurs(id);
-            return CreateRecurs(i.id_recurs, i.id_seccio, i.preu, i.nom_IVA, i.quantitat, i.disponibilitat_controlable, i.descripcio);
+                var i = gestor.GetRecurs(id);
+                return CreateRecurs(i.id_recurs, i.id_seccio, i.preu, i.nom_IVA, i.quantitat, i.disponibilitat_controlable, i.descripcio);
+            }
         }
         // Mètode que retorna, donats uns atributs detreminats, una instància completa del recurs.
         public static Recurs CreateRecurs(string id_recurs, string id_seccio, decimal preu, string nom_IVA, int quantitat, bool disponibilitat_controlable, string descripcio)
@@ -208,40 +215,46 @@ namespace SyvaVo.Model
         //Mètodes que insereixen, modifiquen i eliminen recursos de la base de dades.
         public static void Insert(Recurs recurs)
         {
-            GestorDorremexClient gestor = new GestorDorremexClient();
-            OperationContextScope scope = new OperationContextScope(gestor.InnerChannel);
-            MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
+            using (GestorDorremexClient gestor = new GestorDorremexClient())
+            using (OperationContextScope scope = new OperationContextScope(gestor.InnerChannel))
+            {
+                MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
 
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
 
-            gestor.CreateRecurs(recurs.Id_recurs, recurs.Id_seccio, recurs.Preu, recurs.Nom_IVA, recurs.Quantitat,
-                recurs.Disponibilitat_controlable, recurs.Descripcio, SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+                gestor.CreateRecurs(recurs.Id_recurs, recurs.Id_seccio, recurs.Preu, recurs.Nom_IVA, recurs.Quantitat,
+                    recurs.Disponibilitat_controlable, recurs.Descripcio, SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+            }
         }
 
         public static void Update(Recurs recurs)
         {
-            GestorDorremexClient gestor = new GestorDorremexClient();
-            OperationContextScope scope = new OperationContextScope(gestor.InnerChannel);
-            MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
+            using (GestorDorremexClient gestor = new GestorDorremexClient())
+            using (OperationContextScope scope = new OperationContextScope(gestor.InnerChannel))
+            {
+                MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
 
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
 
-            gestor.UpdateRecurs(recurs.Id_recurs, recurs.Id_seccio, recurs.Preu, recurs.Nom_IVA, recurs.Quantitat,
-                recurs.Disponibilitat_controlable, recurs.Descripcio, SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+                gestor.UpdateRecurs(recurs.Id_recurs, recurs.Id_seccio, recurs.Preu, recurs.Nom_IVA, recurs.Quantitat,
+                    recurs.Disponibilitat_controlable, recurs.Descripcio, SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+            }
         }
 
         public static void Remove(string id_recurs)
         {
-            GestorDorremexClient gestor = new GestorDorremexClient();
-            OperationContextScope scope = new OperationContextScope(gestor.InnerChannel);
-            MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
+            using (GestorDorremexClient gestor = new GestorDorremexClient())
+            using (OperationContextScope scope = new OperationContextScope(gestor.InnerChannel))
+            {
+                MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
 
-            headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                headers.Add(MessageHeader.CreateHeader("username", "", SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+                headers.Add(MessageHeader.CreateHeader("password", "", SingletonLoggedUser.Instance.LoggedUser.Pwd));
 
-            gestor.DeleteRecurs(id_recurs, SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+                gestor.DeleteRecurs(id_recurs, SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+            }
         }
 
         #endregion

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Dispatcher;
@@ -34,7 +35,9 @@ namespace GestioService
             string username = headers.GetHeader<string>("username", "");
             string password = headers.GetHeader<string>("password", "");
             Usuari utilizador = Usuari.GetInstancia(username);
-            if (utilizador == null || !(utilizador.pwd.Equals(password)))
+            // comparació en temps constant: el temps de resposta no revela quants caràcters coincideixen
+            if (utilizador == null || password == null || utilizador.pwd.Length != password.Length
+                || utilizador.pwd.Zip(password, (a, b) => a ^ b).Aggregate(0, (x, y) => x | y) != 0)
                 throw new FaultException<InvalidOperationException>(new InvalidOperationException("Identificació incorrecta"), new FaultReason("Identificació incorrecta"));
 
             // ARA COMPROVAREM QUE COINCIDEIX L'USUARI EN ELS PARÀMETRES D'ENTRADA DE L'ÚLTIM MÈTODE I L'USUARI REGISTRAT

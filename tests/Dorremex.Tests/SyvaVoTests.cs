@@ -58,16 +58,20 @@ namespace Dorremex.Tests
         [Fact]
         public void Usuari_CreaModificaEsborra()
         {
+            Rol client = Rol.GetInstancia("Client");
+            OperationContext abans = OperationContext.Current;
             Usuari nou = Usuari.CreateUsuari("n" + u, "12345678Z", "Fiscal " + u, "", "", "", "", "Girona", 17001, "Girona", "", "pwd", "", "Client");
             string id = Usuari.Insert(nou);
             Assert.Equal("n" + u, Usuari.GetInstancia(id).Nom_usuari);
-            Assert.Contains(Usuari.GetInstancies(Rol.GetInstancia("Client")), x => x.Id_usuari == id);
+            Assert.Contains(Usuari.GetInstancies(client), x => x.Id_usuari == id);
             nou.Id_usuari = id;
             nou.Poblacio = "Salt";
             Usuari.Update(nou);
             Assert.Equal("Salt", Usuari.GetInstancia(id).Poblacio);
             Usuari.Remove(id);
             Assert.DoesNotContain(Usuari.GetInstancies(), x => x.Id_usuari == id);
+            // cada crida tanca el seu client i torna el context d'operació com el trobà
+            Assert.Same(abans, OperationContext.Current);
         }
 
         [Fact]

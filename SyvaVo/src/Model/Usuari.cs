@@ -178,44 +178,16 @@ namespace SyvaVo.Model
     
         public static ObservableCollection<Usuari> GetInstancies()
         {
-            client = new GestorDorremex.GestorDorremexClient();
-
-            new OperationContextScope(client.InnerChannel);
-
-            MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
-
-            headers.Add(MessageHeader.CreateHeader("username", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-
-            headers.Add(MessageHeader.CreateHeader("password", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Pwd));
-            ObservableCollection<Usuari> llista = new ObservableCollection<Usuari>();
-            foreach (GestorDorremex.Usuari usuari in client.GetUsuaris(Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari))
+            using (client = new GestorDorremex.GestorDorremexClient())
+            using (new OperationContextScope(client.InnerChannel))
             {
+                MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
 
-                llista.Add(CreateUsuari(usuari.id_usuari, usuari.nom_usuari, usuari.NIF_usuari, usuari.nom_fiscal_usuari,
-                    usuari.telefon1, usuari.telefon2, usuari.movil, usuari.direccio, usuari.poblacio, usuari.codpos, usuari.provincia,
-                    usuari.estat, usuari.pwd, usuari.observacions, usuari.nom_rol));
+                headers.Add(MessageHeader.CreateHeader("username", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
 
-            }
-            return llista;
-        }
-        public static ObservableCollection<Usuari> GetInstancies(Rol rol)
-        {
-            client = new GestorDorremex.GestorDorremexClient();
-            new OperationContextScope(client.InnerChannel);
-
-            MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
-
-            headers.Add(MessageHeader.CreateHeader("username", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-
-            headers.Add(MessageHeader.CreateHeader("password", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Pwd));
-
-            ObservableCollection<Usuari> llista = new ObservableCollection<Usuari>();
-            
-            List<GestorDorremex.Usuari> llistaTemp = new List<GestorDorremex.Usuari>();
-          
-            llistaTemp.AddRange(client.GetUsuarisByRol(rol.Nom_rol,Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-            
-            foreach (GestorDorremex.Usuari usuari in llistaTemp)
+                headers.Add(MessageHeader.CreateHeader("password", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                ObservableCollection<Usuari> llista = new ObservableCollection<Usuari>();
+                foreach (GestorDorremex.Usuari usuari in client.GetUsuaris(Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari))
                 {
 
                     llista.Add(CreateUsuari(usuari.id_usuari, usuari.nom_usuari, usuari.NIF_usuari, usuari.nom_fiscal_usuari,
@@ -223,51 +195,80 @@ namespace SyvaVo.Model
                         usuari.estat, usuari.pwd, usuari.observacions, usuari.nom_rol));
 
                 }
+                return llista;
+            }
+        }
+        public static ObservableCollection<Usuari> GetInstancies(Rol rol)
+        {
+            using (client = new GestorDorremex.GestorDorremexClient())
+            using (new OperationContextScope(client.InnerChannel))
+            {
+                MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
+
+                headers.Add(MessageHeader.CreateHeader("username", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+
+                headers.Add(MessageHeader.CreateHeader("password", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Pwd));
+
+                ObservableCollection<Usuari> llista = new ObservableCollection<Usuari>();
+            
+                List<GestorDorremex.Usuari> llistaTemp = new List<GestorDorremex.Usuari>();
+          
+                llistaTemp.AddRange(client.GetUsuarisByRol(rol.Nom_rol,Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
+            
+                foreach (GestorDorremex.Usuari usuari in llistaTemp)
+                    {
+
+                        llista.Add(CreateUsuari(usuari.id_usuari, usuari.nom_usuari, usuari.NIF_usuari, usuari.nom_fiscal_usuari,
+                            usuari.telefon1, usuari.telefon2, usuari.movil, usuari.direccio, usuari.poblacio, usuari.codpos, usuari.provincia,
+                            usuari.estat, usuari.pwd, usuari.observacions, usuari.nom_rol));
+
+                    }
             
 
-            return llista;
+                return llista;
+            }
         }
 
         public static string GetIdUsuari(string nom)
         {
-            GestorDorremex.GestorDorremexClient client= new GestorDorremex.GestorDorremexClient();
-            return client.GetIdUsuari(nom);
+            using (GestorDorremex.GestorDorremexClient client= new GestorDorremex.GestorDorremexClient())
+                return client.GetIdUsuari(nom);
            
         }
         public static Usuari GetInstancia(string id)
          {
-             client = new GestorDorremex.GestorDorremexClient();
+             using (client = new GestorDorremex.GestorDorremexClient())
+             using (new OperationContextScope(client.InnerChannel))
+             {
+                 MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
 
-             new OperationContextScope(client.InnerChannel);
+                 headers.Add(MessageHeader.CreateHeader("username", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
 
-             MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
+                 headers.Add(MessageHeader.CreateHeader("password", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Pwd));
 
-             headers.Add(MessageHeader.CreateHeader("username", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-
-             headers.Add(MessageHeader.CreateHeader("password", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Pwd));
-
-             GestorDorremex.Usuari u = client.GetUsuari(id, Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
-             return CreateUsuari(u.id_usuari,u.nom_usuari, u.NIF_usuari, u.nom_fiscal_usuari, u.telefon1, u.telefon2,
-                 u.movil, u.direccio, u.poblacio, u.codpos, u.provincia,u.estat, u.pwd, u.observacions, u.nom_rol);
+                 GestorDorremex.Usuari u = client.GetUsuari(id, Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+                 return CreateUsuari(u.id_usuari,u.nom_usuari, u.NIF_usuari, u.nom_fiscal_usuari, u.telefon1, u.telefon2,
+                     u.movil, u.direccio, u.poblacio, u.codpos, u.provincia,u.estat, u.pwd, u.observacions, u.nom_rol);
+             }
          }
 
         public static Usuari GetInstanciaByNom(string nom)
         {
-            client = new GestorDorremex.GestorDorremexClient();
+            using (client = new GestorDorremex.GestorDorremexClient())
+            using (new OperationContextScope(client.InnerChannel))
+            {
+                MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
 
-            new OperationContextScope(client.InnerChannel);
+                headers.Add(MessageHeader.CreateHeader("username", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
 
-            MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
-
-            headers.Add(MessageHeader.CreateHeader("username", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-
-            headers.Add(MessageHeader.CreateHeader("password", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                headers.Add(MessageHeader.CreateHeader("password", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Pwd));
    
-            GestorDorremex.Usuari u = client.GetUsuariByNom(nom, Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+                GestorDorremex.Usuari u = client.GetUsuariByNom(nom, Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
 
 
-            return CreateUsuari(u.id_usuari, u.nom_usuari, u.NIF_usuari, u.nom_fiscal_usuari, u.telefon1, u.telefon2,
-                u.movil, u.direccio, u.poblacio, u.codpos, u.provincia, u.estat, u.pwd, u.observacions, u.nom_rol);
+                return CreateUsuari(u.id_usuari, u.nom_usuari, u.NIF_usuari, u.nom_fiscal_usuari, u.telefon1, u.telefon2,
+                    u.movil, u.direccio, u.poblacio, u.codpos, u.provincia, u.estat, u.pwd, u.observacions, u.nom_rol);
+            }
         }
 
         public static Usuari CreateUsuari(string nom_usuari, string nIF_usuari, string nom_fiscal,  string tel1, string tel2,
@@ -306,47 +307,47 @@ namespace SyvaVo.Model
 
         public static string Insert(Usuari usuari)
         {
-            client = new GestorDorremex.GestorDorremexClient();
+            using (client = new GestorDorremex.GestorDorremexClient())
+            using (new OperationContextScope(client.InnerChannel))
+            {
+                MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
 
-            new OperationContextScope(client.InnerChannel);
+                headers.Add(MessageHeader.CreateHeader("username", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
 
-            MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
-
-            headers.Add(MessageHeader.CreateHeader("username", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-
-            headers.Add(MessageHeader.CreateHeader("password", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Pwd));
-            return client.CreateUsuari(usuari.Nom_usuari, usuari.NIF_usuari,usuari.Nom_fiscal_usuari, usuari.Telefon1, 
-                usuari.Telefon2,usuari.Movil, usuari.Direccio, usuari.Poblacio,usuari.Codpos, usuari.Provincia, 
-                usuari.Estat,usuari.Pwd,usuari.Observacions, usuari.Nom_rol,Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari).id_usuari;
+                headers.Add(MessageHeader.CreateHeader("password", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                return client.CreateUsuari(usuari.Nom_usuari, usuari.NIF_usuari,usuari.Nom_fiscal_usuari, usuari.Telefon1, 
+                    usuari.Telefon2,usuari.Movil, usuari.Direccio, usuari.Poblacio,usuari.Codpos, usuari.Provincia, 
+                    usuari.Estat,usuari.Pwd,usuari.Observacions, usuari.Nom_rol,Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari).id_usuari;
+            }
         }
         public static void Remove(string id_usuari)
         {
-            client = new GestorDorremex.GestorDorremexClient();
+            using (client = new GestorDorremex.GestorDorremexClient())
+            using (new OperationContextScope(client.InnerChannel))
+            {
+                MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
 
-            new OperationContextScope(client.InnerChannel);
+                headers.Add(MessageHeader.CreateHeader("username", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
 
-            MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
-
-            headers.Add(MessageHeader.CreateHeader("username", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-
-            headers.Add(MessageHeader.CreateHeader("password", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Pwd));
-            client.DeleteUsuari(id_usuari, Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+                headers.Add(MessageHeader.CreateHeader("password", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                client.DeleteUsuari(id_usuari, Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+            }
         }
 
         public static void Update(Usuari usuari)
         {
-            client = new GestorDorremex.GestorDorremexClient();
+            using (client = new GestorDorremex.GestorDorremexClient())
+            using (new OperationContextScope(client.InnerChannel))
+            {
+                MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
 
-            new OperationContextScope(client.InnerChannel);
+                headers.Add(MessageHeader.CreateHeader("username", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
 
-            MessageHeaders headers = OperationContext.Current.OutgoingMessageHeaders;
-
-            headers.Add(MessageHeader.CreateHeader("username", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari));
-
-            headers.Add(MessageHeader.CreateHeader("password", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Pwd));
-            client.UpdateUsuari(usuari.Id_usuari, usuari.Nom_usuari, usuari.NIF_usuari,usuari.Nom_fiscal_usuari, usuari.Telefon1, 
-                usuari.Telefon2, usuari.Movil, usuari.Direccio,usuari.Poblacio, usuari.Codpos, usuari.Provincia,
-                usuari.Estat, usuari.Pwd, usuari.Observacions, usuari.Nom_rol,Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+                headers.Add(MessageHeader.CreateHeader("password", "", Tools.SingletonLoggedUser.Instance.LoggedUser.Pwd));
+                client.UpdateUsuari(usuari.Id_usuari, usuari.Nom_usuari, usuari.NIF_usuari,usuari.Nom_fiscal_usuari, usuari.Telefon1, 
+                    usuari.Telefon2, usuari.Movil, usuari.Direccio,usuari.Poblacio, usuari.Codpos, usuari.Provincia,
+                    usuari.Estat, usuari.Pwd, usuari.Observacions, usuari.Nom_rol,Tools.SingletonLoggedUser.Instance.LoggedUser.Id_usuari);
+            }
         }
 
         public override string ToString()
